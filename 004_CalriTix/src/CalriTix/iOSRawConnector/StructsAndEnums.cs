@@ -1,0 +1,5 @@
+using Foundation;
+using ObjCRuntime;
+
+namespace CalriTix.iOSRawConnector {
+}
