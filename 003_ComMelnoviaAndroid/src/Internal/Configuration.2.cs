@@ -58,7 +58,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getAppLaunchCount' and count(parameter)=0]"
-		public static int AppLaunchCount
+		public static unsafe int AppLaunchCount
 		{
 			[global::Android.Runtime.Register("getAppLaunchCount", "()I", "")]
 			get
@@ -70,7 +70,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getBuildNumber' and count(parameter)=0]"
-		public static int BuildNumber
+		public static unsafe int BuildNumber
 		{
 			[global::Android.Runtime.Register("getBuildNumber", "()I", "")]
 			get
@@ -80,7 +80,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getBundleId' and count(parameter)=0]"
-		public static string BundleId
+		public static unsafe string BundleId
 		{
 			[global::Android.Runtime.Register("getBundleId", "()Ljava/lang/String;", "")]
 			get
@@ -92,7 +92,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getBundleVersionName' and count(parameter)=0]"
-		public static string BundleVersionName
+		public static unsafe string BundleVersionName
 		{
 			[global::Android.Runtime.Register("getBundleVersionName", "()Ljava/lang/String;", "")]
 			get
@@ -102,7 +102,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getCountryCode' and count(parameter)=0]"
-		public static string CountryCode
+		public static unsafe string CountryCode
 		{
 			[global::Android.Runtime.Register("getCountryCode", "()Ljava/lang/String;", "")]
 			get
@@ -138,7 +138,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getDeviceDensity' and count(parameter)=0]"
-		public static string DeviceDensity
+		public static unsafe string DeviceDensity
 		{
 			[global::Android.Runtime.Register("getDeviceDensity", "()Ljava/lang/String;", "")]
 			get
@@ -148,7 +148,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getDeviceId' and count(parameter)=0]"
-		public static string DeviceId
+		public static unsafe string DeviceId
 		{
 			[global::Android.Runtime.Register("getDeviceId", "()Ljava/lang/String;", "")]
 			get
@@ -158,7 +158,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getDeviceModel' and count(parameter)=0]"
-		public static string DeviceModel
+		public static unsafe string DeviceModel
 		{
 			[global::Android.Runtime.Register("getDeviceModel", "()Ljava/lang/String;", "")]
 			get
@@ -168,7 +168,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getDeviceType' and count(parameter)=0]"
-		public static string DeviceType
+		public static unsafe string DeviceType
 		{
 			[global::Android.Runtime.Register("getDeviceType", "()Ljava/lang/String;", "")]
 			get
@@ -204,7 +204,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getHmsAppId' and count(parameter)=0]"
-		public static string HmsAppId
+		public static unsafe string HmsAppId
 		{
 			[global::Android.Runtime.Register("getHmsAppId", "()Ljava/lang/String;", "")]
 			get
@@ -214,7 +214,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getInAppAPIVersion' and count(parameter)=0]"
-		public static string InAppAPIVersion
+		public static unsafe string InAppAPIVersion
 		{
 			[global::Android.Runtime.Register("getInAppAPIVersion", "()Ljava/lang/String;", "")]
 			get
@@ -224,7 +224,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getInterfaceIdiom' and count(parameter)=0]"
-		public static string InterfaceIdiom
+		public static unsafe string InterfaceIdiom
 		{
 			[global::Android.Runtime.Register("getInterfaceIdiom", "()Ljava/lang/String;", "")]
 			get
@@ -234,7 +234,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='isApiKeyChanged' and count(parameter)=0]"
-		public static bool IsApiKeyChanged
+		public static unsafe bool IsApiKeyChanged
 		{
 			[global::Android.Runtime.Register("isApiKeyChanged", "()Z", "")]
 			get
@@ -245,7 +245,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='isApiKeyOk' and count(parameter)=0]"
-		public static bool IsApiKeyOk
+		public static unsafe bool IsApiKeyOk
 		{
 			[global::Android.Runtime.Register("isApiKeyOk", "()Z", "")]
 			get
@@ -255,7 +255,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='isApplicationInDebug' and count(parameter)=0]"
-		public static bool IsApplicationInDebug
+		public static unsafe bool IsApplicationInDebug
 		{
 			[global::Android.Runtime.Register("isApplicationInDebug", "()Z", "")]
 			get
@@ -265,7 +265,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='isCampaignEnabled' and count(parameter)=0]"
-		public static bool IsCampaignEnabled
+		public static unsafe bool IsCampaignEnabled
 		{
 			[global::Android.Runtime.Register("isCampaignEnabled", "()Z", "")]
 			get
@@ -275,7 +275,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='isCampaignPaused' and count(parameter)=0]"
-		public static bool IsCampaignPaused
+		public static unsafe bool IsCampaignPaused
 		{
 			[global::Android.Runtime.Register("isCampaignPaused", "()Z", "")]
 			get
@@ -285,7 +285,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='isGooglePlayServicesAvailable' and count(parameter)=0]"
-		public static bool IsGooglePlayServicesAvailable
+		public static unsafe bool IsGooglePlayServicesAvailable
 		{
 			[global::Android.Runtime.Register("isGooglePlayServicesAvailable", "()Z", "")]
 			get
@@ -295,7 +295,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='isJailbroken' and count(parameter)=0]"
-		public static bool IsJailbroken
+		public static unsafe bool IsJailbroken
 		{
 			[global::Android.Runtime.Register("isJailbroken", "()Z", "")]
 			get
@@ -305,7 +305,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='isWearable' and count(parameter)=0]"
-		public static bool IsWearable
+		public static unsafe bool IsWearable
 		{
 			[global::Android.Runtime.Register("isWearable", "()Z", "")]
 			get
@@ -315,7 +315,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getLang' and count(parameter)=0]"
-		public static string Lang
+		public static unsafe string Lang
 		{
 			[global::Android.Runtime.Register("getLang", "()Ljava/lang/String;", "")]
 			get
@@ -325,7 +325,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getMcc' and count(parameter)=0]"
-		public static int Mcc
+		public static unsafe int Mcc
 		{
 			[global::Android.Runtime.Register("getMcc", "()I", "")]
 			get
@@ -336,7 +336,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getMnc' and count(parameter)=0]"
-		public static int Mnc
+		public static unsafe int Mnc
 		{
 			[global::Android.Runtime.Register("getMnc", "()I", "")]
 			get
@@ -373,7 +373,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getOs' and count(parameter)=0]"
-		public static string Os
+		public static unsafe string Os
 		{
 			[global::Android.Runtime.Register("getOs", "()Ljava/lang/String;", "")]
 			get
@@ -383,7 +383,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getPushAuthorization' and count(parameter)=0]"
-		public static bool PushAuthorization
+		public static unsafe bool PushAuthorization
 		{
 			[global::Android.Runtime.Register("getPushAuthorization", "()Z", "")]
 			get
@@ -393,7 +393,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getRequestRetryCount' and count(parameter)=0]"
-		public static int RequestRetryCount
+		public static unsafe int RequestRetryCount
 		{
 			[global::Android.Runtime.Register("getRequestRetryCount", "()I", "")]
 			get
@@ -405,7 +405,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getRequestTimeout' and count(parameter)=0]"
-		public static int RequestTimeout
+		public static unsafe int RequestTimeout
 		{
 			[global::Android.Runtime.Register("getRequestTimeout", "()I", "")]
 			get
@@ -416,7 +416,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getSdkPlatform' and count(parameter)=0]"
-		public static string SdkPlatform
+		public static unsafe string SdkPlatform
 		{
 			[global::Android.Runtime.Register("getSdkPlatform", "()Ljava/lang/String;", "")]
 			get
@@ -426,7 +426,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getSdkVersion' and count(parameter)=0]"
-		public static string SdkVersion
+		public static unsafe string SdkVersion
 		{
 			[global::Android.Runtime.Register("getSdkVersion", "()Ljava/lang/String;", "")]
 			get
@@ -436,7 +436,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getTimeZoneName' and count(parameter)=0]"
-		public static string TimeZoneName
+		public static unsafe string TimeZoneName
 		{
 			[global::Android.Runtime.Register("getTimeZoneName", "()Ljava/lang/String;", "")]
 			get
@@ -446,7 +446,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getTimezoneOffset' and count(parameter)=0]"
-		public static int TimezoneOffset
+		public static unsafe int TimezoneOffset
 		{
 			[global::Android.Runtime.Register("getTimezoneOffset", "()I", "")]
 			get
@@ -458,7 +458,7 @@ namespace Com.Melnovia.Android.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='getUserId' and count(parameter)=0]"
-		public static string UserId
+		public static unsafe string UserId
 		{
 			[global::Android.Runtime.Register("getUserId", "()Ljava/lang/String;", "")]
 			get
@@ -847,7 +847,7 @@ namespace Com.Melnovia.Android.Internal
 		[global::Android.Runtime.Register ("com/melnovia/android/internal/Configuration$ConfigurationChangeListener", "", "Com.Melnovia.Android.Internal.Configuration/IConfigurationChangeListenerInvoker")]
 		public partial interface IConfigurationChangeListener : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/interface[@name='Configuration.ConfigurationChangeListener']/method[@name='onCanCollectLocationLogsChanged' and count(parameter)=1 and parameter[1][@type='boolean']]"
-			[global::Android.Runtime.Register ("onCanCollectLocationLogsChanged", "(Z)V", "GetOnCanCollectLocationLogsChanged_ZHandler:Com.Melnovia.Android.Internal.Configuration/IConfigurationChangeListenerInvoker, CalriTix.Android.Binding")]
+			[global::Android.Runtime.Register ("onCanCollectLocationLogsChanged", "(Z)V", "GetOnCanCollectLocationLogsChanged_ZHandler:Com.Melnovia.Android.Internal.Configuration/IConfigurationChangeListenerInvoker, CalriTix.Android")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Match native interface or superclass.")]
 			void OnCanCollectLocationLogsChanged (bool p0);
 		}

@@ -569,15 +569,14 @@ namespace CalriTix
         /// </summary>
         public class CustomButtonInfo
         {
-            public FollowAnalyticcs.CustomButtonIdentifier identifier;
+            public iOSRawConnector.FACustomButtonIdentifier identifier;
             public Uri url;
             public IDictionary parameters;
 
             public CustomButtonInfo(CalriTix.iOSRawConnector.FACustomButtonInfo customInfo)
             {
-                // Numeric cast between the native and managed identifier enums, so their values
-                // must stay aligned.
-                this.identifier = (FollowAnalyticcs.CustomButtonIdentifier)customInfo.Identifier;
+                // The native identifier enum is used as is, so no values need aligning.
+                this.identifier = customInfo.ButtonIdentifier;
                 this.url = (Uri)customInfo.Url;
                 if (customInfo.Parameters != null)
                 {

@@ -450,14 +450,14 @@ namespace Com.Melnovia.Android
         /// </java-name>
         public static unsafe string CurrentIdentifier
         {
-            [global::Android.Runtime.Register("getCurrentIdentifier", "()Ljava/lang/String;", "GetGetCurrentIdentifierHandler")]
+            [global::Android.Runtime.Register("getCurrentIdentifier", "()Ljava/lang/String;", "")]
             get
             {
                 // The returned Java string is turned into a managed string, and the local
                 // reference is freed because of TransferLocalRef; a null Java string becomes null.
                 return JNIEnv.GetString(_members.StaticMethods.InvokeObjectMethod("getCurrentIdentifier.()Ljava/lang/String;", null).Handle, JniHandleOwnership.TransferLocalRef);
             }
-            [global::Android.Runtime.Register("setCurrentIdentifier", "(Ljava/lang/String;)V", "GetSetCurrentIdentifier_Ljava_lang_String_Handler")]
+            [global::Android.Runtime.Register("setCurrentIdentifier", "(Ljava/lang/String;)V", "")]
             set
             {
                 // The setter converts the value to a Java string, calls, and releases the
@@ -486,7 +486,7 @@ namespace Com.Melnovia.Android
         /// </java-name>
         public static unsafe string DeviceId
         {
-            [global::Android.Runtime.Register("getDeviceId", "()Ljava/lang/String;", "GetGetDeviceIdHandler")]
+            [global::Android.Runtime.Register("getDeviceId", "()Ljava/lang/String;", "")]
             get
             {
                 // Same conversion as the identifier getter: the local reference is handed over and
@@ -505,7 +505,7 @@ namespace Com.Melnovia.Android
         /// </java-name>
         public static unsafe global::Com.Melnovia.Android.Internal.Attribute.AttributeManager AttributeManager
         {
-            [global::Android.Runtime.Register("getAttributeManager", "()Lcom/melnovia/android/internal/attribute/AttributeManager;", "GetGetAttributeManagerHandler")]
+            [global::Android.Runtime.Register("getAttributeManager", "()Lcom/melnovia/android/internal/attribute/AttributeManager;", "")]
             get
             {
                 // GetObject takes over the local reference and returns a managed wrapper, or null
@@ -524,7 +524,7 @@ namespace Com.Melnovia.Android
         /// </java-name>
         public static unsafe global::Com.Melnovia.Android.Internal.Badge.BadgeManager BadgeManager
         {
-            [global::Android.Runtime.Register("getBadgeManager", "()Lcom/melnovia/android/internal/badge/BadgeManager;", "GetGetBadgeManagerHandler")]
+            [global::Android.Runtime.Register("getBadgeManager", "()Lcom/melnovia/android/internal/badge/BadgeManager;", "")]
             get
             {
                 // Ownership of the returned reference passes to the wrapper, so it must not be
@@ -540,7 +540,7 @@ namespace Com.Melnovia.Android
         /// </java-name>
         public static unsafe global::Android.Content.Context Context
         {
-            [global::Android.Runtime.Register("getContext", "()Landroid/content/Context;", "GetGetContextHandler")]
+            [global::Android.Runtime.Register("getContext", "()Landroid/content/Context;", "")]
             get
             {
                 // The context comes back wrapped as a managed Context; the local reference is
@@ -560,7 +560,7 @@ namespace Com.Melnovia.Android
         /// </java-name>
         public static unsafe bool PushAuthorization
         {
-            [global::Android.Runtime.Register("getPushAuthorization", "()Z", "GetGetPushAuthorizationHandler")]
+            [global::Android.Runtime.Register("getPushAuthorization", "()Z", "")]
             get
             {
                 // Reads the push state from Java on every access; nothing is cached on the managed
@@ -580,7 +580,7 @@ namespace Com.Melnovia.Android
         /// </java-name>
         public static unsafe bool IsInitialized
         {
-            [global::Android.Runtime.Register("isInitialized", "()Z", "GetIsInitializedHandler")]
+            [global::Android.Runtime.Register("isInitialized", "()Z", "")]
             get
             {
                 // Queried from Java on every read; the value can change after one of the init

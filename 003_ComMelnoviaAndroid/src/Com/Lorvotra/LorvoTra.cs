@@ -592,22 +592,22 @@ namespace Com.Lorvotra
 			string CampaignName {
 				// The part of the string before the colon is a method looked up by name on
 				// IActionInfoInvoker.
-				[global::Android.Runtime.Register ("getCampaignName", "()Ljava/lang/String;", "GetGetCampaignNameHandler:Com.Lorvotra.LorvoTra/IActionInfoInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getCampaignName", "()Ljava/lang/String;", "GetGetCampaignNameHandler:Com.Lorvotra.LorvoTra/IActionInfoInvoker, CalriTix.Android")]
 				get;
 			}
 
 			string Identifier {
-				[global::Android.Runtime.Register ("getIdentifier", "()Ljava/lang/String;", "GetGetIdentifierHandler:Com.Lorvotra.LorvoTra/IActionInfoInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getIdentifier", "()Ljava/lang/String;", "GetGetIdentifierHandler:Com.Lorvotra.LorvoTra/IActionInfoInvoker, CalriTix.Android")]
 				get;
 			}
 
 			string MessageId {
-				[global::Android.Runtime.Register ("getMessageId", "()Ljava/lang/String;", "GetGetMessageIdHandler:Com.Lorvotra.LorvoTra/IActionInfoInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getMessageId", "()Ljava/lang/String;", "GetGetMessageIdHandler:Com.Lorvotra.LorvoTra/IActionInfoInvoker, CalriTix.Android")]
 				get;
 			}
 
 			string OpeningUrl {
-				[global::Android.Runtime.Register ("getOpeningUrl", "()Ljava/lang/String;", "GetGetOpeningUrlHandler:Com.Lorvotra.LorvoTra/IActionInfoInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getOpeningUrl", "()Ljava/lang/String;", "GetGetOpeningUrlHandler:Com.Lorvotra.LorvoTra/IActionInfoInvoker, CalriTix.Android")]
 				get;
 			}
 
@@ -615,7 +615,7 @@ namespace Com.Lorvotra
 			/// The returned map is a dictionary view over the Java map, built by the invoker below.
 			/// </summary>
 			IDictionary<string, string> Parameters {
-				[global::Android.Runtime.Register ("getParameters", "()Ljava/util/Map;", "GetGetParametersHandler:Com.Lorvotra.LorvoTra/IActionInfoInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getParameters", "()Ljava/util/Map;", "GetGetParametersHandler:Com.Lorvotra.LorvoTra/IActionInfoInvoker, CalriTix.Android")]
 				get;
 			}
 		}
@@ -2292,17 +2292,17 @@ namespace Com.Lorvotra
 		public interface IMessage : IJavaObject, IDisposable, IJavaPeerable
 		{
 			string Body {
-				[global::Android.Runtime.Register ("getBody", "()Ljava/lang/String;", "GetGetBodyHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getBody", "()Ljava/lang/String;", "GetGetBodyHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			string Category {
-				[global::Android.Runtime.Register ("getCategory", "()Ljava/lang/String;", "GetGetCategoryHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getCategory", "()Ljava/lang/String;", "GetGetCategoryHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			string ContentUrl {
-				[global::Android.Runtime.Register ("getContentUrl", "()Ljava/lang/String;", "GetGetContentUrlHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getContentUrl", "()Ljava/lang/String;", "GetGetContentUrlHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
@@ -2310,42 +2310,42 @@ namespace Com.Lorvotra
 			/// A Java Date rather than DateTime. Convert it on the managed side if needed.
 			/// </summary>
 			Java.Util.Date Date {
-				[global::Android.Runtime.Register ("getDate", "()Ljava/util/Date;", "GetGetDateHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getDate", "()Ljava/util/Date;", "GetGetDateHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			string Identifier {
-				[global::Android.Runtime.Register ("getIdentifier", "()Ljava/lang/String;", "GetGetIdentifierHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getIdentifier", "()Ljava/lang/String;", "GetGetIdentifierHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			bool IsInApp {
-				[global::Android.Runtime.Register ("isInApp", "()Z", "GetIsInAppHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("isInApp", "()Z", "GetIsInAppHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			bool IsNotificationDismissed {
-				[global::Android.Runtime.Register ("isNotificationDismissed", "()Z", "GetIsNotificationDismissedHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("isNotificationDismissed", "()Z", "GetIsNotificationDismissedHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			bool IsPush {
-				[global::Android.Runtime.Register ("isPush", "()Z", "GetIsPushHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("isPush", "()Z", "GetIsPushHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			bool IsRead {
-				[global::Android.Runtime.Register ("isRead", "()Z", "GetIsReadHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("isRead", "()Z", "GetIsReadHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			bool IsSilent {
-				[global::Android.Runtime.Register ("isSilent", "()Z", "GetIsSilentHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("isSilent", "()Z", "GetIsSilentHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			string Layout {
-				[global::Android.Runtime.Register ("getLayout", "()Ljava/lang/String;", "GetGetLayoutHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getLayout", "()Ljava/lang/String;", "GetGetLayoutHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
@@ -2353,37 +2353,37 @@ namespace Com.Lorvotra
 			/// A primitive int, returned without boxing.
 			/// </summary>
 			int NotificationId {
-				[global::Android.Runtime.Register ("getNotificationId", "()I", "GetGetNotificationIdHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getNotificationId", "()I", "GetGetNotificationIdHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			string OpeningUrl {
-				[global::Android.Runtime.Register ("getOpeningUrl", "()Ljava/lang/String;", "GetGetOpeningUrlHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getOpeningUrl", "()Ljava/lang/String;", "GetGetOpeningUrlHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			IDictionary<string, string> Parameters {
-				[global::Android.Runtime.Register ("getParameters", "()Ljava/util/Map;", "GetGetParametersHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getParameters", "()Ljava/util/Map;", "GetGetParametersHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			string Title {
-				[global::Android.Runtime.Register ("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			string Type {
-				[global::Android.Runtime.Register ("getType", "()Ljava/lang/String;", "GetGetTypeHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+				[global::Android.Runtime.Register ("getType", "()Ljava/lang/String;", "GetGetTypeHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 				get;
 			}
 
 			/// <summary>
 			/// The parameter is named p0 because the Java parameter name was not available.
 			/// </summary>
-			[global::Android.Runtime.Register ("cancelNotification", "(Landroid/content/Context;)V", "GetCancelNotification_Landroid_content_Context_Handler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+			[global::Android.Runtime.Register ("cancelNotification", "(Landroid/content/Context;)V", "GetCancelNotification_Landroid_content_Context_Handler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 			void CancelNotification (Android.Content.Context p0);
 
-			[global::Android.Runtime.Register ("displayInApp", "()V", "GetDisplayInAppHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android.Binding")]
+			[global::Android.Runtime.Register ("displayInApp", "()V", "GetDisplayInAppHandler:Com.Lorvotra.LorvoTra/IMessageInvoker, CalriTix.Android")]
 			void DisplayInApp ();
 		}
 

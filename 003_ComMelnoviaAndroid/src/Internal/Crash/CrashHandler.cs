@@ -103,7 +103,7 @@ namespace Com.Melnovia.Android.Internal.Crash
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((thread == null) ? IntPtr.Zero : ((global::Java.Lang.Object) thread).Handle);
 				// Null thread or throwable is forwarded to Java as null without checks.
-				__args [1] = new JniArgumentValue ((ex == null) ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+				__args [1] = new JniArgumentValue ((ex == null) ? IntPtr.Zero : ex.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (thread);

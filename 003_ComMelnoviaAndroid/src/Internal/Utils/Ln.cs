@@ -14,7 +14,7 @@ namespace Com.Melnovia.Android.Internal.Utils
     /// this type, so the JNI name here must match the class that ships in the SDK.
     /// </summary>
     [Register("com/melnovia/android/internal/utils/Ln", DoNotGenerateAcw = true)]
-    public class Ln : Object
+    public class Ln : global::Java.Lang.Object
     {
         /// <summary>
         /// Caches the jclass and method IDs. Every encoded "name.signature" string passed to it
@@ -60,7 +60,7 @@ namespace Com.Melnovia.Android.Internal.Utils
         /// </summary>
         static void n_B_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_msg)
         {
-            var __this = Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var msg = JNIEnv.GetString(native_msg, JniHandleOwnership.DoNotTransfer);
             __this.B(msg);
         }
@@ -95,7 +95,7 @@ namespace Com.Melnovia.Android.Internal.Utils
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(clazz == null ? IntPtr.Zero : ((Object) clazz).Handle);
+                __args[0] = new JniArgumentValue(clazz == null ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
                 // GetType() is used rather than typeof(Ln) so that a managed subclass allocates
                 // its own Java class.
                 var __r = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/Class;)V", GetType(), __args);
@@ -129,7 +129,7 @@ namespace Com.Melnovia.Android.Internal.Utils
 
         static void n_D_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_msg)
         {
-            var __this = Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var msg = JNIEnv.GetString(native_msg, JniHandleOwnership.DoNotTransfer);
             __this.D(msg);
         }
@@ -159,7 +159,7 @@ namespace Com.Melnovia.Android.Internal.Utils
 
         static void n_E_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_msg)
         {
-            var __this = Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var msg = JNIEnv.GetString(native_msg, JniHandleOwnership.DoNotTransfer);
             __this.E(msg);
         }
@@ -189,10 +189,10 @@ namespace Com.Melnovia.Android.Internal.Utils
 
         static void n_E_Ljava_lang_String_Ljava_lang_Throwable_(IntPtr jnienv, IntPtr native__this, IntPtr native_msg, IntPtr native_e)
         {
-            var __this = Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var msg = JNIEnv.GetString(native_msg, JniHandleOwnership.DoNotTransfer);
             // A null Throwable handle arrives here as a null e.
-            var e = Object.GetObject<Throwable>(native_e, JniHandleOwnership.DoNotTransfer);
+            var e = global::Java.Lang.Object.GetObject<Throwable>(native_e, JniHandleOwnership.DoNotTransfer);
             __this.E(msg, e);
         }
 
@@ -242,7 +242,7 @@ namespace Com.Melnovia.Android.Internal.Utils
 
         static void n_I_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_msg)
         {
-            var __this = Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var msg = JNIEnv.GetString(native_msg, JniHandleOwnership.DoNotTransfer);
             __this.I(msg);
         }
@@ -274,7 +274,7 @@ namespace Com.Melnovia.Android.Internal.Utils
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(config == null ? IntPtr.Zero : config.Handle);
-                __args[1] = new JniArgumentValue(uiThreadLooper == null ? IntPtr.Zero : ((Object) uiThreadLooper).Handle);
+                __args[1] = new JniArgumentValue(uiThreadLooper == null ? IntPtr.Zero : ((global::Java.Lang.Object) uiThreadLooper).Handle);
                 _members.StaticMethods.InvokeVoidMethod(
                     "setConfiguration.(Lcom/lorvotra/LorvoTra$Configuration;Landroid/os/Looper;)V",
                     __args);
@@ -311,7 +311,7 @@ namespace Com.Melnovia.Android.Internal.Utils
 
         static void n_W_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_msg)
         {
-            var __this = Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<Ln>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var msg = JNIEnv.GetString(native_msg, JniHandleOwnership.DoNotTransfer);
             __this.W(msg);
         }

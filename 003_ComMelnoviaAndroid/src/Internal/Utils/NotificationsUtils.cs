@@ -14,7 +14,7 @@ namespace Com.Melnovia.Android.Internal.Utils
     /// needs.
     /// </summary>
     [Register("com/melnovia/android/internal/utils/NotificationsUtils", DoNotGenerateAcw = true)]
-    public class NotificationsUtils : Object
+    public class NotificationsUtils : global::Java.Lang.Object
     {
         internal static readonly JniPeerMembers _members =
             new XAPeerMembers("com/melnovia/android/internal/utils/NotificationsUtils", typeof (NotificationsUtils));
@@ -36,7 +36,7 @@ namespace Com.Melnovia.Android.Internal.Utils
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((Object) context).Handle);
+                __args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
                 __args[1] = new JniArgumentValue(native_channelName);
                 _members.StaticMethods.InvokeVoidMethod("initChannel.(Landroid/content/Context;Ljava/lang/String;)V", __args);
             }

@@ -14,7 +14,7 @@ namespace Com.Melnovia.Android.Internal.Utils
     /// code never creates an instance.
     /// </summary>
     [Register("com/melnovia/android/internal/utils/PermissionsUtils", DoNotGenerateAcw = true)]
-    public class PermissionsUtils : Object
+    public class PermissionsUtils : global::Java.Lang.Object
     {
         internal static readonly JniPeerMembers _members =
             new XAPeerMembers("com/melnovia/android/internal/utils/PermissionsUtils", typeof (PermissionsUtils));
@@ -62,7 +62,7 @@ namespace Com.Melnovia.Android.Internal.Utils
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue((context == null) ? IntPtr.Zero : ((Object) context).Handle);
+                __args[0] = new JniArgumentValue((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
                 return _members.StaticMethods.InvokeBooleanMethod(encodedMember, __args);
             }
             finally

@@ -9,7 +9,7 @@ using Object = Java.Lang.Object;
 namespace Com.Melnovia.Android.Internal.Utils
 {
     [Register("com/melnovia/android/internal/utils/StringUtils", DoNotGenerateAcw = true)]
-    public class StringUtils : Object
+    public class StringUtils : global::Java.Lang.Object
     {
         internal static readonly JniPeerMembers _members = new XAPeerMembers("com/melnovia/android/internal/utils/StringUtils", typeof (StringUtils));
 

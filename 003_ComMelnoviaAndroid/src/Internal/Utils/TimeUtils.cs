@@ -9,7 +9,7 @@ using Object = Java.Lang.Object;
 namespace Com.Melnovia.Android.Internal.Utils
 {
     [Register("com/melnovia/android/internal/utils/TimeUtils", DoNotGenerateAcw = true)]
-    public class TimeUtils : Object
+    public class TimeUtils : global::Java.Lang.Object
     {
         internal static readonly JniPeerMembers _members =
             new XAPeerMembers("com/melnovia/android/internal/utils/TimeUtils", typeof (TimeUtils));

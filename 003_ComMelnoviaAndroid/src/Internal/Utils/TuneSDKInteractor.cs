@@ -13,7 +13,7 @@ namespace Com.Melnovia.Android.Internal.Utils
     /// are bound.
     /// </summary>
     [Register("com/melnovia/android/internal/utils/TuneSDKInteractor", DoNotGenerateAcw = true)]
-    public class TuneSDKInteractor : Object
+    public class TuneSDKInteractor : global::Java.Lang.Object
     {
         internal static readonly JniPeerMembers _members =
             new XAPeerMembers("com/melnovia/android/internal/utils/TuneSDKInteractor", typeof (TuneSDKInteractor));

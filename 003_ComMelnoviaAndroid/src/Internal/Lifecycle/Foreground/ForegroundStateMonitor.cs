@@ -209,7 +209,7 @@ namespace Com.Melnovia.Android.Internal.Lifecycle.Foreground
 		[Register ("com/melnovia/android/internal/lifecycle/foreground/ForegroundStateMonitor$ForegroundStateListener", "", "Com.Melnovia.Android.Internal.Lifecycle.Foreground.ForegroundStateMonitor/IForegroundStateListenerInvoker")]
 		public interface IForegroundStateListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, IJavaPeerable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.lifecycle.foreground']/interface[@name='ForegroundStateMonitor.ForegroundStateListener']/method[@name='foregroundStateChanged' and count(parameter)=1 and parameter[1][@type='boolean']]"
-			[Register ("foregroundStateChanged", "(Z)V", "GetForegroundStateChanged_ZHandler:Com.Melnovia.Android.Internal.Lifecycle.Foreground.ForegroundStateMonitor/IForegroundStateListenerInvoker, CalriTix.Android.Binding")]
+			[Register ("foregroundStateChanged", "(Z)V", "GetForegroundStateChanged_ZHandler:Com.Melnovia.Android.Internal.Lifecycle.Foreground.ForegroundStateMonitor/IForegroundStateListenerInvoker, CalriTix.Android")]
 			void ForegroundStateChanged (bool p0);
 
 		}

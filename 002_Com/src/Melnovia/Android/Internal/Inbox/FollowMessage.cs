@@ -5,7 +5,7 @@ namespace Com.Melnovia.Android.Internal.Inbox
 
     using global::Android.Runtime;
 
-    using Com.Lorvotra.LorvoTra;
+    using IMessage = Com.Lorvotra.LorvoTra.IMessage;
 
     using Java.Interop;
     using Java.Util;
@@ -1458,6 +1458,245 @@ namespace Com.Melnovia.Android.Internal.Inbox
             __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
             // All of the cancelling is done in Java. This wrapper only forwards the context.
             _members.InstanceMethods.InvokeVirtualVoidMethod("cancelNotification.(Landroid/content/Context;)V", this, __args);
+        }
+
+        // The members below implement LorvoTra.IMessage through the Java methods of that
+        // interface, which FollowMessage implements in Java.
+        private static Delegate cb_getContentUrl;
+
+        private static Delegate GetGetContentUrlHandler()
+        {
+            if (cb_getContentUrl == null)
+            {
+                cb_getContentUrl = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr>)n_GetContentUrl);
+            }
+
+            return cb_getContentUrl;
+        }
+
+        private static IntPtr n_GetContentUrl(IntPtr jnienv, IntPtr native__this)
+        {
+            FollowMessage @this = GetObject<FollowMessage>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.NewString(@this.ContentUrl);
+        }
+
+        /// <summary>
+        /// Gets the content URL (IMessage.getContentUrl).
+        /// </summary>
+        public virtual unsafe string ContentUrl
+        {
+            [Register("getContentUrl", "()Ljava/lang/String;", "GetGetContentUrlHandler")]
+            get
+            {
+                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getContentUrl.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        private static Delegate cb_getDate;
+
+        private static Delegate GetGetDateHandler()
+        {
+            if (cb_getDate == null)
+            {
+                cb_getDate = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr>)n_GetDate);
+            }
+
+            return cb_getDate;
+        }
+
+        private static IntPtr n_GetDate(IntPtr jnienv, IntPtr native__this)
+        {
+            FollowMessage @this = GetObject<FollowMessage>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(@this.Date);
+        }
+
+        /// <summary>
+        /// Gets the date (IMessage.getDate).
+        /// </summary>
+        public virtual unsafe Java.Util.Date Date
+        {
+            [Register("getDate", "()Ljava/util/Date;", "GetGetDateHandler")]
+            get
+            {
+                return GetObject<Java.Util.Date>(_members.InstanceMethods.InvokeVirtualObjectMethod("getDate.()Ljava/util/Date;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        private static Delegate cb_getIdentifier;
+
+        private static Delegate GetGetIdentifierHandler()
+        {
+            if (cb_getIdentifier == null)
+            {
+                cb_getIdentifier = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr>)n_GetIdentifier);
+            }
+
+            return cb_getIdentifier;
+        }
+
+        private static IntPtr n_GetIdentifier(IntPtr jnienv, IntPtr native__this)
+        {
+            FollowMessage @this = GetObject<FollowMessage>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.NewString(@this.Identifier);
+        }
+
+        /// <summary>
+        /// Gets the identifier (IMessage.getIdentifier).
+        /// </summary>
+        public virtual unsafe string Identifier
+        {
+            [Register("getIdentifier", "()Ljava/lang/String;", "GetGetIdentifierHandler")]
+            get
+            {
+                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getIdentifier.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        private static Delegate cb_isSilent;
+
+        private static Delegate GetIsSilentHandler()
+        {
+            if (cb_isSilent == null)
+            {
+                cb_isSilent = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, bool>)n_IsSilent);
+            }
+
+            return cb_isSilent;
+        }
+
+        private static bool n_IsSilent(IntPtr jnienv, IntPtr native__this)
+        {
+            FollowMessage @this = GetObject<FollowMessage>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return @this.IsSilent;
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether this message is silent (IMessage.isSilent).
+        /// </summary>
+        public virtual unsafe bool IsSilent
+        {
+            [Register("isSilent", "()Z", "GetIsSilentHandler")]
+            get
+            {
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod("isSilent.()Z", this, null);
+            }
+        }
+
+        private static Delegate cb_getOpeningUrl;
+
+        private static Delegate GetGetOpeningUrlHandler()
+        {
+            if (cb_getOpeningUrl == null)
+            {
+                cb_getOpeningUrl = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr>)n_GetOpeningUrl);
+            }
+
+            return cb_getOpeningUrl;
+        }
+
+        private static IntPtr n_GetOpeningUrl(IntPtr jnienv, IntPtr native__this)
+        {
+            FollowMessage @this = GetObject<FollowMessage>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.NewString(@this.OpeningUrl);
+        }
+
+        /// <summary>
+        /// Gets the opening URL (IMessage.getOpeningUrl).
+        /// </summary>
+        public virtual unsafe string OpeningUrl
+        {
+            [Register("getOpeningUrl", "()Ljava/lang/String;", "GetGetOpeningUrlHandler")]
+            get
+            {
+                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getOpeningUrl.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        private static Delegate cb_getParameters;
+
+        private static Delegate GetGetParametersHandler()
+        {
+            if (cb_getParameters == null)
+            {
+                cb_getParameters = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr>)n_GetParameters);
+            }
+
+            return cb_getParameters;
+        }
+
+        private static IntPtr n_GetParameters(IntPtr jnienv, IntPtr native__this)
+        {
+            FollowMessage @this = GetObject<FollowMessage>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JavaDictionary<string, string>.ToLocalJniHandle(@this.Parameters);
+        }
+
+        /// <summary>
+        /// Gets the parameters (IMessage.getParameters).
+        /// </summary>
+        public virtual unsafe IDictionary<string, string> Parameters
+        {
+            [Register("getParameters", "()Ljava/util/Map;", "GetGetParametersHandler")]
+            get
+            {
+                return JavaDictionary<string, string>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getParameters.()Ljava/util/Map;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        private static Delegate cb_getType;
+
+        private static Delegate GetGetTypeHandler()
+        {
+            if (cb_getType == null)
+            {
+                cb_getType = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr>)n_GetType);
+            }
+
+            return cb_getType;
+        }
+
+        private static IntPtr n_GetType(IntPtr jnienv, IntPtr native__this)
+        {
+            FollowMessage @this = GetObject<FollowMessage>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.NewString(@this.Type);
+        }
+
+        /// <summary>
+        /// Gets the type (IMessage.getType).
+        /// </summary>
+        public virtual unsafe string Type
+        {
+            [Register("getType", "()Ljava/lang/String;", "GetGetTypeHandler")]
+            get
+            {
+                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getType.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        private static Delegate cb_displayInApp;
+
+        private static Delegate GetDisplayInAppHandler()
+        {
+            if (cb_displayInApp == null)
+            {
+                cb_displayInApp = JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr>)n_DisplayInApp);
+            }
+
+            return cb_displayInApp;
+        }
+
+        private static void n_DisplayInApp(IntPtr jnienv, IntPtr native__this)
+        {
+            FollowMessage @this = GetObject<FollowMessage>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            @this.DisplayInApp();
+        }
+
+        /// <summary>
+        /// Display in app (IMessage.displayInApp)
+        /// </summary>
+        [Register("displayInApp", "()V", "GetDisplayInAppHandler")]
+        public virtual unsafe void DisplayInApp()
+        {
+            _members.InstanceMethods.InvokeVirtualVoidMethod("displayInApp.()V", this, null);
         }
 
         /// <summary>

@@ -93,34 +93,34 @@ namespace Com.Melnovia.Android.Internal.Service {
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
 
-		static Delegate? cb_AddSessionInBackground_Lcom_melnovia_android_internal_object_Session_;
+		static Delegate? cb_AddSessionInBackground_Lcom_melnovia_android_internal_logger_Session_;
 #pragma warning disable 0169
-		static Delegate GetAddSessionInBackground_Lcom_melnovia_android_internal_object_Session_Handler ()
+		static Delegate GetAddSessionInBackground_Lcom_melnovia_android_internal_logger_Session_Handler ()
 		{
 			// The delegate is built once and kept in a static field, so it stays reachable while
 			// Java holds a pointer to it. The Register attribute names this getter as the
 			// connector.
-			if (cb_AddSessionInBackground_Lcom_melnovia_android_internal_object_Session_ == null)
-				cb_AddSessionInBackground_Lcom_melnovia_android_internal_object_Session_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddSessionInBackground_Lcom_melnovia_android_internal_object_Session_);
-			return cb_AddSessionInBackground_Lcom_melnovia_android_internal_object_Session_;
+			if (cb_AddSessionInBackground_Lcom_melnovia_android_internal_logger_Session_ == null)
+				cb_AddSessionInBackground_Lcom_melnovia_android_internal_logger_Session_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddSessionInBackground_Lcom_melnovia_android_internal_logger_Session_);
+			return cb_AddSessionInBackground_Lcom_melnovia_android_internal_logger_Session_;
 		}
 
-		static void n_AddSessionInBackground_Lcom_melnovia_android_internal_object_Session_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_AddSessionInBackground_Lcom_melnovia_android_internal_logger_Session_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			// Entry point for calls from Java. The arguments are borrowed from the JNI frame, so
 			// DoNotTransfer leaves their references with the caller. The ! operator only silences
 			// the null warning, so a null Session from Java reaches AddSessionInBackground as
 			// null.
 			global::Com.Melnovia.Android.Internal.Service.LogWorkerQueue __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Service.LogWorkerQueue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Melnovia.Android.Internal.Object.Session p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.Session> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Melnovia.Android.Internal.Logger.Session p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Logger.Session> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.AddSessionInBackground (p0);
 		}
 #pragma warning restore 0169
 
-		[Register ("addSessionInBackground", "(Lcom/melnovia/android/internal/object/Session;)V", "GetAddSessionInBackground_Lcom_melnovia_android_internal_object_Session_Handler")]
-		public virtual unsafe void AddSessionInBackground (global::Com.Melnovia.Android.Internal.Object.Session? p0)
+		[Register ("addSessionInBackground", "(Lcom/melnovia/android/internal/logger/Session;)V", "GetAddSessionInBackground_Lcom_melnovia_android_internal_logger_Session_Handler")]
+		public virtual unsafe void AddSessionInBackground (global::Com.Melnovia.Android.Internal.Logger.Session? p0)
 		{
-			const string __id = "addSessionInBackground.(Lcom/melnovia/android/internal/object/Session;)V";
+			const string __id = "addSessionInBackground.(Lcom/melnovia/android/internal/logger/Session;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			// When this exact type is in use, a virtual call lets Java dispatch normally. A
@@ -313,19 +313,19 @@ namespace Com.Melnovia.Android.Internal.Service {
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 		}
 
-		static Delegate? cb_ProcessLog_Lcom_melnovia_android_internal_object_Log_;
+		static Delegate? cb_ProcessLog_Lcom_melnovia_android_internal_logger_Log_;
 #pragma warning disable 0169
-		static Delegate GetProcessLog_Lcom_melnovia_android_internal_object_Log_Handler ()
+		static Delegate GetProcessLog_Lcom_melnovia_android_internal_logger_Log_Handler ()
 		{
-			if (cb_ProcessLog_Lcom_melnovia_android_internal_object_Log_ == null)
-				cb_ProcessLog_Lcom_melnovia_android_internal_object_Log_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ProcessLog_Lcom_melnovia_android_internal_object_Log_);
-			return cb_ProcessLog_Lcom_melnovia_android_internal_object_Log_;
+			if (cb_ProcessLog_Lcom_melnovia_android_internal_logger_Log_ == null)
+				cb_ProcessLog_Lcom_melnovia_android_internal_logger_Log_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ProcessLog_Lcom_melnovia_android_internal_logger_Log_);
+			return cb_ProcessLog_Lcom_melnovia_android_internal_logger_Log_;
 		}
 
-		static void n_ProcessLog_Lcom_melnovia_android_internal_object_Log_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_ProcessLog_Lcom_melnovia_android_internal_logger_Log_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Melnovia.Android.Internal.Service.LogWorkerQueue __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Service.LogWorkerQueue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Melnovia.Android.Internal.Object.Log p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.Log> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Melnovia.Android.Internal.Logger.Log p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Logger.Log> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.ProcessLog (p0);
 		}
 #pragma warning restore 0169
@@ -334,10 +334,10 @@ namespace Com.Melnovia.Android.Internal.Service {
 		/// Protected in C# but registered like the public methods, so Java reaches it through the
 		/// same callback path and subclasses can override it.
 		/// </summary>
-		[Register ("processLog", "(Lcom/melnovia/android/internal/object/Log;)V", "GetProcessLog_Lcom_melnovia_android_internal_object_Log_Handler")]
-		protected virtual unsafe void ProcessLog (global::Com.Melnovia.Android.Internal.Object.Log? p0)
+		[Register ("processLog", "(Lcom/melnovia/android/internal/logger/Log;)V", "GetProcessLog_Lcom_melnovia_android_internal_logger_Log_Handler")]
+		protected virtual unsafe void ProcessLog (global::Com.Melnovia.Android.Internal.Logger.Log? p0)
 		{
-			const string __id = "processLog.(Lcom/melnovia/android/internal/object/Log;)V";
+			const string __id = "processLog.(Lcom/melnovia/android/internal/logger/Log;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			if (((object) this).GetType () == ThresholdType)
@@ -346,27 +346,27 @@ namespace Com.Melnovia.Android.Internal.Service {
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 		}
 
-		static Delegate? cb_ProcessLogInBackground_Lcom_melnovia_android_internal_object_Log_;
+		static Delegate? cb_ProcessLogInBackground_Lcom_melnovia_android_internal_logger_Log_;
 #pragma warning disable 0169
-		static Delegate GetProcessLogInBackground_Lcom_melnovia_android_internal_object_Log_Handler ()
+		static Delegate GetProcessLogInBackground_Lcom_melnovia_android_internal_logger_Log_Handler ()
 		{
-			if (cb_ProcessLogInBackground_Lcom_melnovia_android_internal_object_Log_ == null)
-				cb_ProcessLogInBackground_Lcom_melnovia_android_internal_object_Log_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ProcessLogInBackground_Lcom_melnovia_android_internal_object_Log_);
-			return cb_ProcessLogInBackground_Lcom_melnovia_android_internal_object_Log_;
+			if (cb_ProcessLogInBackground_Lcom_melnovia_android_internal_logger_Log_ == null)
+				cb_ProcessLogInBackground_Lcom_melnovia_android_internal_logger_Log_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ProcessLogInBackground_Lcom_melnovia_android_internal_logger_Log_);
+			return cb_ProcessLogInBackground_Lcom_melnovia_android_internal_logger_Log_;
 		}
 
-		static void n_ProcessLogInBackground_Lcom_melnovia_android_internal_object_Log_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_ProcessLogInBackground_Lcom_melnovia_android_internal_logger_Log_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Melnovia.Android.Internal.Service.LogWorkerQueue __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Service.LogWorkerQueue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Melnovia.Android.Internal.Object.Log p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.Log> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Melnovia.Android.Internal.Logger.Log p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Logger.Log> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.ProcessLogInBackground (p0);
 		}
 #pragma warning restore 0169
 
-		[Register ("processLogInBackground", "(Lcom/melnovia/android/internal/object/Log;)V", "GetProcessLogInBackground_Lcom_melnovia_android_internal_object_Log_Handler")]
-		public virtual unsafe void ProcessLogInBackground (global::Com.Melnovia.Android.Internal.Object.Log? p0)
+		[Register ("processLogInBackground", "(Lcom/melnovia/android/internal/logger/Log;)V", "GetProcessLogInBackground_Lcom_melnovia_android_internal_logger_Log_Handler")]
+		public virtual unsafe void ProcessLogInBackground (global::Com.Melnovia.Android.Internal.Logger.Log? p0)
 		{
-			const string __id = "processLogInBackground.(Lcom/melnovia/android/internal/object/Log;)V";
+			const string __id = "processLogInBackground.(Lcom/melnovia/android/internal/logger/Log;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			if (((object) this).GetType () == ThresholdType)

@@ -42,7 +42,7 @@ namespace Com.Melnovia.Android.Internal.Service {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.melnovia.android.internal.service']/class[@name='NetworkStateService']/constructor[@name='NetworkStateService' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NetworkStateService () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NetworkStateService () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already present when Android created the Java service and this peer was
 			// activated for it. In that case no new Java object is made.
@@ -67,7 +67,7 @@ namespace Com.Melnovia.Android.Internal.Service {
 		/// non-virtual dispatch.
 		/// </summary>
 		public static unsafe bool StateRegisterReceiver {
-			[Register ("getStateRegisterReceiver", "()Z", "GetGetStateRegisterReceiverHandler")]
+			[Register ("getStateRegisterReceiver", "()Z", "")]
 			get {
 				const string __id = "getStateRegisterReceiver.()Z";
 				try {
@@ -76,7 +76,7 @@ namespace Com.Melnovia.Android.Internal.Service {
 				} finally {
 				}
 			}
-			[Register ("setStateRegisterReceiver", "(Z)V", "GetSetStateRegisterReceiver_ZHandler")]
+			[Register ("setStateRegisterReceiver", "(Z)V", "")]
 			set {
 				const string __id = "setStateRegisterReceiver.(Z)V";
 				try {

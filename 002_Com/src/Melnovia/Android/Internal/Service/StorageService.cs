@@ -80,16 +80,16 @@ namespace Com.Melnovia.Android.Internal.Service
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.service']/class[@name='StorageService']/method[@name='addSessionIntent' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.melnovia.android.internal.object.Session']]"
-		[Register ("addSessionIntent", "(Landroid/content/Context;Lcom/melnovia/android/internal/object/Session;)V", "")]
-		public static unsafe void AddSessionIntent (global::Android.Content.Context p0, global::Com.Melnovia.Android.Internal.Object.Session p1)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.service']/class[@name='StorageService']/method[@name='addSessionIntent' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.melnovia.android.internal.logger.Session']]"
+		[Register ("addSessionIntent", "(Landroid/content/Context;Lcom/melnovia/android/internal/logger/Session;)V", "")]
+		public static unsafe void AddSessionIntent (global::Android.Content.Context p0, global::Com.Melnovia.Android.Internal.Logger.Session p1)
 		{
 			// Static helper taking a context and a session. A null for either is sent to Java as
 			// null.
 			var __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			_members.StaticMethods.InvokeVoidMethod ("addSessionIntent.(Landroid/content/Context;Lcom/melnovia/android/internal/object/Session;)V", __args);
+			_members.StaticMethods.InvokeVoidMethod ("addSessionIntent.(Landroid/content/Context;Lcom/melnovia/android/internal/logger/Session;)V", __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.service']/class[@name='StorageService']/method[@name='closeSessionsIntent' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
@@ -137,16 +137,16 @@ namespace Com.Melnovia.Android.Internal.Service
 		}
 #pragma warning restore 169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.service']/class[@name='StorageService']/method[@name='intent' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.melnovia.android.internal.object.Log']]"
-		[Register ("intent", "(Landroid/content/Context;Lcom/melnovia/android/internal/object/Log;)V", "")]
-		public static unsafe void Intent (global::Android.Content.Context p0, global::Com.Melnovia.Android.Internal.Object.Log p1)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.service']/class[@name='StorageService']/method[@name='intent' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.melnovia.android.internal.logger.Log']]"
+		[Register ("intent", "(Landroid/content/Context;Lcom/melnovia/android/internal/logger/Log;)V", "")]
+		public static unsafe void Intent (global::Android.Content.Context p0, global::Com.Melnovia.Android.Internal.Logger.Log p1)
 		{
 			// The Java method is named intent and takes a Log object. The managed name mirrors it,
 			// so calls read as StorageService.Intent.
 			var __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			_members.StaticMethods.InvokeVoidMethod ("intent.(Landroid/content/Context;Lcom/melnovia/android/internal/object/Log;)V", __args);
+			_members.StaticMethods.InvokeVoidMethod ("intent.(Landroid/content/Context;Lcom/melnovia/android/internal/logger/Log;)V", __args);
 		}
 
 		static Delegate cb_onHandleWork_Landroid_content_Intent_;

@@ -179,7 +179,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		{
 			var __this = global::Java.Lang.Object.GetObject<Database>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// A null dictionary from the managed getter becomes a Java null.
-			return global::Android.Runtime.JavaDictionary<string, Campaign>.ToLocalJniHandle(__this.AllCampaigns);
+			return global::Android.Runtime.JavaDictionary<string, global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign>.ToLocalJniHandle(__this.AllCampaigns);
 		}
 
 		/// <summary>
@@ -187,12 +187,12 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// once when it is needed several times in a row. A null Java result gives null here, not
 		/// an empty dictionary.
 		/// </summary>
-		public virtual System.Collections.Generic.IDictionary<string, Campaign> AllCampaigns
+		public virtual unsafe System.Collections.Generic.IDictionary<string, global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign> AllCampaigns
 		{
 			// TransferLocalRef makes the wrapper own the returned local reference. That is why
 			// this getter has no DeleteLocalRef.
 			[global::Android.Runtime.Register("getAllCampaigns", "()Ljava/util/Map;", "GetGetAllCampaignsHandler")]
-			get { return global::Android.Runtime.JavaDictionary<string, Campaign>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getAllCampaigns.()Ljava/util/Map;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
+			get { return global::Android.Runtime.JavaDictionary<string, global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getAllCampaigns.()Ljava/util/Map;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
 		}
 
 		static Delegate GetGetAllLogsHandler()
@@ -212,7 +212,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// Each read fetches the list from Java again. A null result gives null rather than an
 		/// empty list.
 		/// </summary>
-		public virtual global::System.Collections.Generic.IList<Com.Melnovia.Android.Internal.Logger.Log> AllLogs
+		public virtual unsafe global::System.Collections.Generic.IList<Com.Melnovia.Android.Internal.Logger.Log> AllLogs
 		{
 			[global::Android.Runtime.Register("getAllLogs", "()Ljava/util/List;", "GetGetAllLogsHandler")]
 			get { return global::Android.Runtime.JavaList<global::Com.Melnovia.Android.Internal.Logger.Log>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getAllLogs.()Ljava/util/List;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
@@ -234,7 +234,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// <summary>
 		/// Each read fetches the attribute list from Java again. A null result gives null.
 		/// </summary>
-		public virtual global::System.Collections.Generic.IList<Android.Internal.Attribute.FAAttribute> Attributes
+		public virtual unsafe global::System.Collections.Generic.IList<Android.Internal.Attribute.FAAttribute> Attributes
 		{
 			[global::Android.Runtime.Register("getAttributes", "()Ljava/util/List;", "GetGetAttributesHandler")]
 			get { return global::Android.Runtime.JavaList<Android.Internal.Attribute.FAAttribute>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getAttributes.()Ljava/util/List;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
@@ -250,17 +250,17 @@ namespace Com.Melnovia.Android.Internal.Storage
 		static IntPtr n_GetCurrentCampaigns(IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Database>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JavaList<Campaign>.ToLocalJniHandle(__this.CurrentCampaigns);
+			return global::Android.Runtime.JavaList<global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign>.ToLocalJniHandle(__this.CurrentCampaigns);
 		}
 
 		/// <summary>
 		/// Calls the parameterless Java getCurrentCampaigns. The boolean overload further down is a
 		/// separate Java method with its own callback, so overriding one does not affect the other.
 		/// </summary>
-		public virtual global::System.Collections.Generic.IList<Campaign> CurrentCampaigns
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign> CurrentCampaigns
 		{
 			[global::Android.Runtime.Register("getCurrentCampaigns", "()Ljava/util/List;", "GetGetCurrentCampaignsHandler")]
-			get { return global::Android.Runtime.JavaList<Campaign>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getCurrentCampaigns.()Ljava/util/List;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
+			get { return global::Android.Runtime.JavaList<global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getCurrentCampaigns.()Ljava/util/List;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
 		}
 
 		static Delegate GetGetDbHandler()
@@ -280,7 +280,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// Returns whatever SQLiteDatabase the Java getter yields at the moment of the call, or
 		/// null for a null handle.
 		/// </summary>
-		public virtual global::Android.Database.Sqlite.SQLiteDatabase Db
+		public virtual unsafe global::Android.Database.Sqlite.SQLiteDatabase Db
 		{
 			[global::Android.Runtime.Register("getDb", "()Landroid/database/sqlite/SQLiteDatabase;", "GetGetDbHandler")]
 			get { return global::Java.Lang.Object.GetObject<global::Android.Database.Sqlite.SQLiteDatabase>(_members.InstanceMethods.InvokeVirtualObjectMethod("getDb.()Landroid/database/sqlite/SQLiteDatabase;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
@@ -302,7 +302,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// <summary>
 		/// Each read fetches the stored GDPR entries from Java again. A null result gives null.
 		/// </summary>
-		public virtual global::System.Collections.Generic.IList<GDPR> GDPRrequest
+		public virtual unsafe global::System.Collections.Generic.IList<GDPR> GDPRrequest
 		{
 			[global::Android.Runtime.Register("getGDPRrequest", "()Ljava/util/List;", "GetGetGDPRrequestHandler")]
 			get { return global::Android.Runtime.JavaList<GDPR>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getGDPRrequest.()Ljava/util/List;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
@@ -324,7 +324,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// <summary>
 		/// Returns null when Java returns null, so callers must handle the case of no open session.
 		/// </summary>
-		public virtual global::Com.Melnovia.Android.Internal.Logger.Session LastOpenSession
+		public virtual unsafe global::Com.Melnovia.Android.Internal.Logger.Session LastOpenSession
 		{
 			[global::Android.Runtime.Register("getLastOpenSession", "()Lcom/melnovia/android/internal/logger/Session;", "GetGetLastOpenSessionHandler")]
 			get { return global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Logger.Session>(_members.InstanceMethods.InvokeVirtualObjectMethod("getLastOpenSession.()Lcom/melnovia/android/internal/logger/Session;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
@@ -346,7 +346,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// <summary>
 		/// A null Java result gives null.
 		/// </summary>
-		public virtual global::Com.Lorvotra.Datawallet.Policy Policy
+		public virtual unsafe global::Com.Lorvotra.Datawallet.Policy Policy
 		{
 			[global::Android.Runtime.Register("getPolicy", "()Lcom/lorvotra/datawallet/Policy;", "GetGetPolicyHandler")]
 			get { return global::Java.Lang.Object.GetObject<global::Com.Lorvotra.Datawallet.Policy>(_members.InstanceMethods.InvokeVirtualObjectMethod("getPolicy.()Lcom/lorvotra/datawallet/Policy;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
@@ -371,7 +371,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// GetString copies the characters into a managed string and, because of TransferLocalRef,
 		/// frees the local reference. A null Java string gives null.
 		/// </summary>
-		public virtual string PolicyVersion
+		public virtual unsafe string PolicyVersion
 		{
 			[global::Android.Runtime.Register("getPolicyVersion", "()Ljava/lang/String;", "GetGetPolicyVersionHandler")]
 			get { return global::Android.Runtime.JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getPolicyVersion.()Ljava/lang/String;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
@@ -454,7 +454,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 			return global::Android.Runtime.JavaList<Com.Melnovia.Android.Internal.Logger.Session>.ToLocalJniHandle(__this.Sessions);
 		}
 
-		public virtual global::System.Collections.Generic.IList<Com.Melnovia.Android.Internal.Logger.Session> Sessions
+		public virtual unsafe global::System.Collections.Generic.IList<Com.Melnovia.Android.Internal.Logger.Session> Sessions
 		{
 			[global::Android.Runtime.Register("getSessions", "()Ljava/util/List;", "GetGetSessionsHandler")]
 			get { return global::Android.Runtime.JavaList<Com.Melnovia.Android.Internal.Logger.Session>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getSessions.()Ljava/util/List;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
@@ -473,7 +473,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 			return global::Android.Runtime.JavaList<Com.Melnovia.Android.Internal.Logger.Session>.ToLocalJniHandle(__this.SessionsWithoutSessionId);
 		}
 
-		public virtual global::System.Collections.Generic.IList<Com.Melnovia.Android.Internal.Logger.Session> SessionsWithoutSessionId
+		public virtual unsafe global::System.Collections.Generic.IList<Com.Melnovia.Android.Internal.Logger.Session> SessionsWithoutSessionId
 		{
 			[global::Android.Runtime.Register("getSessionsWithoutSessionId", "()Ljava/util/List;", "GetGetSessionsWithoutSessionIdHandler")]
 			get { return global::Android.Runtime.JavaList<Com.Melnovia.Android.Internal.Logger.Session>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getSessionsWithoutSessionId.()Ljava/util/List;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef); }
@@ -500,7 +500,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// managed exception, which is the only error channel for this and the other void members.
 		/// </summary>
 		[global::Android.Runtime.Register("clearAttributes", "()V", "GetClearAttributesHandler")]
-		public virtual void ClearAttributes()
+		public virtual unsafe void ClearAttributes()
 		{
 			const string __id = "clearAttributes.()V";
 			try {
@@ -527,7 +527,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// Returns the Java int unchanged.
 		/// </summary>
 		[global::Android.Runtime.Register("countClosedSessions", "()I", "GetCountClosedSessionsHandler")]
-		public virtual int CountClosedSessions()
+		public virtual unsafe int CountClosedSessions()
 		{
 
 			const string __id = "countClosedSessions.()I";
@@ -714,7 +714,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		static bool n_DeleteCampaign_Lcom_melnovia_android_internal_object_campaigns_Campaign_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Database>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<Campaign>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.DeleteCampaign(p0);
 			return __ret;
 		}
@@ -723,7 +723,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// Returns the Java boolean as is.
 		/// </summary>
 		[global::Android.Runtime.Register("deleteCampaign", "(Lcom/melnovia/android/internal/object/campaigns/Campaign;)Z", "GetDeleteCampaign_Lcom_melnovia_android_internal_object_campaigns_Campaign_Handler")]
-		public virtual unsafe bool DeleteCampaign(Campaign p0)
+		public virtual unsafe bool DeleteCampaign(global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign p0)
 		{
 			const string __id = "deleteCampaign.(Lcom/melnovia/android/internal/object/campaigns/Campaign;)Z";
 			try {
@@ -1160,7 +1160,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		static long n_InsertCampaign_Lcom_melnovia_android_internal_object_campaigns_Campaign_Lcom_melnovia_android_internal_inbox_InboxManager_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Database>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<Campaign>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<InboxManager>(native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			long __ret = __this.InsertCampaign(p0, p1);
 			return __ret;
@@ -1171,7 +1171,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// both are kept alive until the call returns.
 		/// </summary>
 		[global::Android.Runtime.Register("insertCampaign", "(Lcom/melnovia/android/internal/object/campaigns/Campaign;Lcom/melnovia/android/internal/inbox/InboxManager;)J", "GetInsertCampaign_Lcom_melnovia_android_internal_object_campaigns_Campaign_Lcom_melnovia_android_internal_inbox_InboxManager_Handler")]
-		public virtual unsafe long InsertCampaign(Campaign p0, InboxManager p1)
+		public virtual unsafe long InsertCampaign(global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign p0, InboxManager p1)
 		{
 			const string __id = "insertCampaign.(Lcom/melnovia/android/internal/object/campaigns/Campaign;Lcom/melnovia/android/internal/inbox/InboxManager;)J";
 			try {
@@ -1309,7 +1309,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// Takes no arguments and returns the Java list, or null for a Java null.
 		/// </summary>
 		[global::Android.Runtime.Register("loadInAppTemplateCampaigns", "()Ljava/util/List;", "GetLoadInAppTemplateCampaignsHandler")]
-		public virtual global::System.Collections.Generic.IList<Com.Melnovia.Android.Internal.Object.Campaigns.InAppTemplateCampaign> LoadInAppTemplateCampaigns()
+		public virtual unsafe global::System.Collections.Generic.IList<Com.Melnovia.Android.Internal.Object.Campaigns.InAppTemplateCampaign> LoadInAppTemplateCampaigns()
 		{
 			const string __id = "loadInAppTemplateCampaigns.()Ljava/util/List;";
 			try {
@@ -1375,7 +1375,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		static bool n_MarkCampaignAsViewed_Lcom_melnovia_android_internal_object_campaigns_Campaign_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Database>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<Campaign>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.MarkCampaignAsViewed(p0);
 			return __ret;
 		}
@@ -1384,7 +1384,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// Returns the Java boolean unchanged.
 		/// </summary>
 		[global::Android.Runtime.Register("markCampaignAsViewed", "(Lcom/melnovia/android/internal/object/campaigns/Campaign;)Z", "GetMarkCampaignAsViewed_Lcom_melnovia_android_internal_object_campaigns_Campaign_Handler")]
-		public virtual unsafe bool MarkCampaignAsViewed(Campaign p0)
+		public virtual unsafe bool MarkCampaignAsViewed(global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign p0)
 		{
 			const string __id = "markCampaignAsViewed.(Lcom/melnovia/android/internal/object/campaigns/Campaign;)Z";
 			try {
@@ -1467,7 +1467,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		static void n_ResetCampaignTriggers_Lcom_melnovia_android_internal_object_campaigns_Campaign_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Database>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<Campaign>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.ResetCampaignTriggers(p0);
 		}
 
@@ -1475,7 +1475,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// Has no result.
 		/// </summary>
 		[global::Android.Runtime.Register("resetCampaignTriggers", "(Lcom/melnovia/android/internal/object/campaigns/Campaign;)V", "GetResetCampaignTriggers_Lcom_melnovia_android_internal_object_campaigns_Campaign_Handler")]
-		public virtual unsafe void ResetCampaignTriggers(Campaign p0)
+		public virtual unsafe void ResetCampaignTriggers(global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign p0)
 		{
 			const string __id = "resetCampaignTriggers.(Lcom/melnovia/android/internal/object/campaigns/Campaign;)V";
 			try {
@@ -1627,7 +1627,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		static int n_UpdateCampaign_Lcom_melnovia_android_internal_object_campaigns_Campaign_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Database>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<Campaign>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.UpdateCampaign(p0);
 			return __ret;
 		}
@@ -1636,7 +1636,7 @@ namespace Com.Melnovia.Android.Internal.Storage
 		/// Returns the Java int unchanged.
 		/// </summary>
 		[global::Android.Runtime.Register("updateCampaign", "(Lcom/melnovia/android/internal/object/campaigns/Campaign;)I", "GetUpdateCampaign_Lcom_melnovia_android_internal_object_campaigns_Campaign_Handler")]
-		public virtual unsafe int UpdateCampaign(Campaign p0)
+		public virtual unsafe int UpdateCampaign(global::Com.Melnovia.Android.Internal.Object.Campaigns.Campaign p0)
 		{
 			const string __id = "updateCampaign.(Lcom/melnovia/android/internal/object/campaigns/Campaign;)I";
 			try {

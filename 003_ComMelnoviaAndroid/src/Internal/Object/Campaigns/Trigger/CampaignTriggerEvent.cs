@@ -61,7 +61,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns.Trigger
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.melnovia.android.internal.object.campaigns.trigger']/class[@name='CampaignTriggerEvent']/constructor[@name='CampaignTriggerEvent' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CampaignTriggerEvent () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CampaignTriggerEvent () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass constructor can reach here after a Java peer already exists, for example
 			// when Java code created the object and the runtime is now building its managed

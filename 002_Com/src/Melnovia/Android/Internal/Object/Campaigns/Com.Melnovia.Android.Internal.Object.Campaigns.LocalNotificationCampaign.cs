@@ -113,6 +113,35 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns
             }
         }
 
+        static Delegate cb_redisplayCampaign_Landroid_content_Context_;
+#pragma warning disable 0169
+        static Delegate GetRedisplayCampaign_Landroid_content_Context_Handler ()
+        {
+            if (cb_redisplayCampaign_Landroid_content_Context_ == null)
+                cb_redisplayCampaign_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RedisplayCampaign_Landroid_content_Context_);
+            return cb_redisplayCampaign_Landroid_content_Context_;
+        }
+
+        static void n_RedisplayCampaign_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            global::Com.Melnovia.Android.Internal.Object.Campaigns.LocalNotificationCampaign __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.Campaigns.LocalNotificationCampaign> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+            __this.RedisplayCampaign (p0);
+        }
+#pragma warning restore 0169
+
+        /// <summary>
+        /// Overrides the abstract Campaign member. A null context reaches Java as null.
+        /// </summary>
+        [global::Android.Runtime.Register ("redisplayCampaign", "(Landroid/content/Context;)V", "GetRedisplayCampaign_Landroid_content_Context_Handler")]
+        public override unsafe void RedisplayCampaign (global::Android.Content.Context p0)
+        {
+            const string __id = "redisplayCampaign.(Landroid/content/Context;)V";
+            JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+            __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+            _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+        }
+
         /// <summary>
         /// Unlike the other campaign types, this Parse is declared in Java to return the base
         /// Campaign type. Callers must cast to reach PushJsonData.

@@ -1,0 +1,37 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Melnovia.Android.Internal.Logger
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.melnovia.android.internal.logger']/class[@name='Details']"
+	[global::Android.Runtime.Register ("com/melnovia/android/internal/logger/Details", DoNotGenerateAcw=true)]
+	public class Details : global::Java.Lang.Object {
+		/// <summary>
+		/// Returned by Log.Details only as an opaque reference. No member of it is called from C#.
+		/// </summary>
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/melnovia/android/internal/logger/Details", typeof (Details));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// The runtime uses this to wrap an instance that Java hands over.
+		/// </summary>
+		protected Details (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
