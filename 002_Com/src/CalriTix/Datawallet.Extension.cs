@@ -51,7 +51,7 @@ namespace CalriTix
 
             public string GetCategoryTechnicalName()
             {
-                return dataElementInterface.TechnicalName;
+                return dataElementInterface.DataCategory.TechnicalName;
             }
 
             public string GetTechnicalName()
