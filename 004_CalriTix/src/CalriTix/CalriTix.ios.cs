@@ -712,8 +712,8 @@ namespace CalriTix
                     iOSRawConnector.LorvoTra.UserAttributes.Clear(key);
                     return;
                 }
-                // Same conversion and native call as SetDateTime. The time-of-day part is passed
-                // through unchanged.
+                // Same conversion as SetDateTime, but sent as setDate:forKey: rather than
+                // setDateTime:forKey:. The time-of-day part is passed through unchanged.
                 var date = value?.DateTimeToNSDate();
                 iOSRawConnector.LorvoTra.UserAttributes.SetDate(date, key);
             }
@@ -728,7 +728,7 @@ namespace CalriTix
                     return;
                 }
                 var date = value?.DateTimeToNSDate();
-                iOSRawConnector.LorvoTra.UserAttributes.SetDate(date, key);
+                iOSRawConnector.LorvoTra.UserAttributes.SetDateTime(date, key);
             }
 
             public static void Clear(string key)
