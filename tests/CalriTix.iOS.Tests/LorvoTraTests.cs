@@ -39,6 +39,7 @@ namespace CalriTix.iOS.Tests
 				c.archivePushMessages = true;
 				c.optInAnalyticsDefault = false;
 				c.maxBackgroundTimeWithinSession = 300;
+				c.optInNotificationsDefault = false;
 				c.dataWalletDefaultPolicyPath = "policy.json";
 			});
 
@@ -60,9 +61,9 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (300d, ObjC.Get (native, "maxBackgroundTimeWithinSession"));
 			foreach (var handler in new [] { "onNotificationTapped", "onNotificationReceived", "onNativeInAppButtonTapped", "shouldOpenURL", "onConsoleLog", "onDataWalletPolicyChange" })
 				Assert.IsType<NativeBlock> (ObjC.Get (native, handler));
-			// Init passes on neither the API mode, the notifications opt-in default nor the policy path.
-			foreach (var unset in new [] { "apiMode", "optInNotificationsDefault", "dataWalletDefaultPolicyPath" })
-				Assert.False (native.Properties.ContainsKey (unset), unset);
+			Assert.Equal ((uint) iOSRawConnector.LorvoTraAPIMode.Dev, ObjC.Get (native, "apiMode"));
+			Assert.Equal (false, ObjC.Get (native, "optInNotificationsDefault"));
+			Assert.Equal ("policy.json", ObjC.Get (native, "dataWalletDefaultPolicyPath"));
 		}
 
 		// I1: the string settings Init wraps are left unassigned when null; the others go as nil.

@@ -396,6 +396,7 @@ namespace CalriTix
                 this.dataWalletDefaultPolicyPath = c.dataWalletDefaultPolicyPath;
                 this.crashReportingEnabled = c.crashReportingEnabled;
                 this.optInAnalyticsDefault = c.optInAnalyticsDefault;
+                this.optInNotificationsDefault = c.optInNotificationsDefault;
                 this.archivePushMessages = c.archivePushMessages;
                 this.archiveInAppMessages = c.archiveInAppMessages;
                 this.isDataWalletEnabled = c.isDataWalletEnabled;
@@ -443,7 +444,10 @@ namespace CalriTix
                 configuration.ArchivePushMessages = c.archivePushMessages;
                 configuration.ArchiveInAppMessages = c.archiveInAppMessages;
                 configuration.IsDataWalletEnabled = c.isDataWalletEnabled;
-                configuration.MaxBackgroundTimeWithinSession = c.maxBackgroundTimeWithinSession;
+                configuration.ApiMode = (CalriTix.iOSRawConnector.LorvoTraAPIMode)c.apiMode;
+                configuration.optInNotificationsDefault = c.optInNotificationsDefault;
+                if (c.dataWalletDefaultPolicyPath != null)
+                    configuration.DataWalletDefaultPolicyPath = c.dataWalletDefaultPolicyPath;
                 configuration.KeychainGroupName = c.keychainGroupName;
                 configuration.OnDataWalletPolicyChange = () =>
                 {
