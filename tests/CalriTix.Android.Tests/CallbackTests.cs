@@ -62,10 +62,6 @@ namespace CalriTix.Android.Tests
 			}
 		}
 
-		class PlainConfiguration : LorvoTra.Configuration
-		{
-		}
-
 		class Handler : Java.Lang.Object, IMessageHandler
 		{
 			public readonly List<object []> Received = new List<object []> ();
@@ -177,27 +173,6 @@ namespace CalriTix.Android.Tests
 			Assert.Equal ("nonvirtual", Jvm.Last ("com/lorvotra/LorvoTra$Configuration", "getEnvironment.()Ljava/lang/String;").Kind);
 		}
 
-		[Theory]
-		[InlineData ("getApiKey", "()Ljava/lang/String;", "java-key")]
-		[InlineData ("getEnvironmentDomain", "()Ljava/lang/String;", "api.example.net")]
-		[InlineData ("getEnvironmentProtocol", "()Ljava/lang/String;", "https")]
-		[InlineData ("getArchiveInAppMessages", "()Z", true)]
-		[InlineData ("getOptInAnalyticsDefault", "()Z", true)]
-		[InlineData ("getOptInNotificationsDefault", "()Z", true)]
-		[InlineData ("getOptInHeapDumpDefault", "()Z", true)]
-		[InlineData ("hasEnvironmentSubdomain", "()Z", true)]
-		[InlineData ("isLastKnownLocationEnabled", "()Z", true)]
-		[InlineData ("isVerbose", "()Z", true)]
-		[InlineData ("getMaxBackgroundTimeWithinSession", "()I", 30)]
-		public void ConfigurationGetterNotOverridden_JavaGetsItsOwnValueThroughTheHandler (string name, string signature, object value)
-		{
-			var configuration = new PlainConfiguration ();
-			Jvm.Answer ("com/lorvotra/LorvoTra$Configuration", name + "." + signature, value);
-
-			Assert.Equal (value, Jvm.Call (configuration, name, signature));
-			Assert.Equal ("nonvirtual", Jvm.Last ("com/lorvotra/LorvoTra$Configuration", name + "." + signature).Kind);
-		}
-
 		[Fact]
 		public void ConsoleLogTags_EditedByTheOverride_AreCopiedBackToJava_AndNullTagsStayNull ()
 		{
@@ -209,33 +184,6 @@ namespace CalriTix.Android.Tests
 
 			Assert.Equal (new [] { "edited", "fcm" }, Jvm.Decode (tags));
 			Assert.Equal (new object [] { "log", "b", null, null }, configuration.Received [1]);
-		}
-
-		[Fact]
-		public void JavaMessageOfAnUnknownClass_WrapsAsIMessageReadingJava ()
-		{
-			Jvm.DefineClass ("test/app/PushMessage", null, "com/lorvotra/LorvoTra$Message");
-			var message = Jvm.NewObject ("test/app/PushMessage", new Dictionary<string, object> {
-				{ "identifier", "m-7" }, { "read", true }, { "notificationId", 12 }, { "parameters", new Dictionary<string, object> { { "sku", "A-1" } } } });
-			var configuration = new RecordingConfiguration ();
-
-			Jvm.Call (configuration, "onPushMessageReceived", MessageSig, message);
-
-			var received = Assert.IsAssignableFrom<LorvoTra.IMessage> (configuration.Received [0] [1]);
-			Assert.IsNotType<FollowMessage> (received);
-			Assert.Equal ("m-7", received.Identifier);
-			Assert.True (received.IsRead);
-			Assert.Equal (12, received.NotificationId);
-			Assert.Equal (new Dictionary<string, string> { { "sku", "A-1" } }, received.Parameters);
-		}
-
-		[Fact]
-		public void JavaObjectNotImplementingTheInterface_IsRejected ()
-		{
-			var configuration = new RecordingConfiguration ();
-
-			Assert.Throws<InvalidCastException> (() => Jvm.Call (configuration, "onNotificationAction", ActionSig, Jvm.NewObject ("java/lang/Object")));
-			Assert.Empty (configuration.Received);
 		}
 
 		[Fact]

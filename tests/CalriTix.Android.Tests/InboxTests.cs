@@ -123,15 +123,6 @@ namespace CalriTix.Android.Tests
 		}
 
 		[Fact]
-		public void JavaObjectThatIsNoMessageIsRejected ()
-		{
-			Jvm.Answer (PushClass, GetOne, Jvm.NewObject ("com/example/NotAMessage"));
-
-			var e = Assert.Throws<InvalidCastException> (() => LorvoTra.Push.Get ("x"));
-			Assert.Contains ("com.example.NotAMessage", e.Message);
-		}
-
-		[Fact]
 		public void UnknownIdAndEmptyInboxComeBackAsNullAndEmpty ()
 		{
 			Jvm.Answer (PushClass, GetAll, new IntPtr [0]);

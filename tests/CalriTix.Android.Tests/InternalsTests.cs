@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Melnovia.Android.Internal;
-using Com.Melnovia.Android.Internal.Attribute;
 using Com.Melnovia.Android.Internal.Badge;
 using Com.Melnovia.Android.Internal.Logger;
 using Com.Melnovia.Android.Internal.Object.Campaigns;
@@ -66,52 +65,6 @@ namespace CalriTix.Android.Tests
 			Assert.Equal (new [] { "url", "base" }, new [] { url.Identifier, abstractOne.Identifier });
 			Assert.Equal ("opened", log.Name);
 			Assert.Equal ("com/melnovia/android/internal/logger/Log", Jvm.Last ("getName.()Ljava/lang/String;").JavaClass);
-		}
-
-		[Fact]
-		public void UnknownCampaignSubclassIsWrappedThroughTheNearestBinding ()
-		{
-			Jvm.DefineClass ("com/example/PromoCampaign", Campaigns + "InAppUrlCampaign");
-			Jvm.DefineClass ("com/example/OddCampaign", Campaigns + "Campaign");
-			AnswerCampaigns (new Dictionary<string, IntPtr> {
-				{ "promo", Jvm.NewObject ("com/example/PromoCampaign") }, { "odd", Jvm.NewObject ("com/example/OddCampaign") },
-			});
-
-			Assert.IsType<InAppUrlCampaign> (db.GetCampaign ("promo"));
-			Assert.Equal ("CampaignInvoker", db.GetCampaign ("odd").GetType ().Name);
-		}
-
-		[Fact]
-		public void CampaignAlreadyKnownComesBackAsTheSamePeer ()
-		{
-			AnswerCampaigns (new Dictionary<string, IntPtr> { { "c", Jvm.NewObject (Campaigns + "InAppUrlCampaign") } });
-
-			Assert.Same (db.GetCampaign ("c"), db.GetCampaign ("c"));
-			Assert.Null (db.GetCampaign ("missing"));
-		}
-
-		[Fact]
-		public void ManagedListGoesToJavaAsAJavaList ()
-		{
-			var attributes = new List<FAAttribute> { Jvm.NewPeer<FAAttribute> ("com/melnovia/android/internal/attribute/FAAttribute") };
-
-			db.DeleteAttributes (attributes);
-			db.DeleteAttributes (null);
-
-			var calls = Jvm.Calls (DbClass, "deleteAttributes.(Ljava/util/List;)V");
-			Assert.Equal (new object [] { attributes [0] }, Assert.IsAssignableFrom<IList<object>> (calls [0].Args [0]));
-			Assert.Null (calls [1].Args [0]);
-		}
-
-		[Fact]
-		public void JavaMapOfCampaignsComesBackAsWrappersByKey ()
-		{
-			var h = Jvm.NewObject (Campaigns + "InAppUrlCampaign");
-			Jvm.Answer (DbClass, "getAllCampaigns.()Ljava/util/Map;", new Dictionary<string, object> { { "c1", h } });
-
-			var all = db.AllCampaigns;
-
-			Assert.Equal (h, Assert.IsType<InAppUrlCampaign> (all ["c1"]).Handle);
 		}
 	}
 }

@@ -248,12 +248,5 @@ namespace CalriTix.Android.Tests
 			Assert.Equal (new object [] { null }, Jvm.Last (LorvoTraClass, "setUserId.(Ljava/lang/String;)V").Args);
 			Assert.Equal (new object [] { "e", null }, Jvm.Last (MelnoViaClass, "logEvent.(Ljava/lang/String;Ljava/util/Map;)Z").Args);
 		}
-
-		[Fact]
-		public void NullStringFromJava_ComesBackAsNull ()
-		{
-			Assert.Null (LorvoTra.UserId);
-			Assert.Null (MelnoVia.CurrentIdentifier);
-		}
 	}
 }

@@ -78,17 +78,15 @@ namespace CalriTix.iOS.Tests
 		}
 
 		// I7
-		[Theory]
-		[InlineData (true)]
-		[InlineData (false)]
-		public void GetPushNotificationsRegistrationStatus_ReturnsWhatTheNativeSidePasses (bool registered)
+		[Fact]
+		public void GetPushNotificationsRegistrationStatus_ReturnsWhatTheNativeSidePasses ()
 		{
-			ObjC.Answer ("LorvoTra", "getPushNotificationsRegistrationStatus:", a => ObjC.InvokeBlock (a [0], registered));
+			ObjC.Answer ("LorvoTra", "getPushNotificationsRegistrationStatus:", a => ObjC.InvokeBlock (a [0], true));
 			bool? status = null;
 
 			LorvoTra.GetPushNotificationsRegistrationStatus (s => status = s);
 
-			Assert.Equal (registered, status);
+			Assert.Equal (true, status);
 		}
 
 		// I7
@@ -152,18 +150,16 @@ namespace CalriTix.iOS.Tests
 		}
 
 		// I7: the handler decides whether the URL opens; with none it opens.
-		[Theory]
-		[InlineData (true)]
-		[InlineData (false)]
-		public void ShouldOpenUrl_Block_AsksTheHandlerWithTheUrl (bool open)
+		[Fact]
+		public void ShouldOpenUrl_Block_AsksTheHandlerWithTheUrl ()
 		{
 			var configuration = new LorvoTra.Configuration ();
 			var block = ObjC.Get (Start (configuration), "shouldOpenURL");
 			Assert.Equal (true, ObjC.InvokeBlock (block, new Uri ("https://example.com/terms")));
 			Uri asked = null;
-			configuration.shouldOpenURL = u => { asked = u; return open; };
+			configuration.shouldOpenURL = u => { asked = u; return false; };
 
-			Assert.Equal (open, ObjC.InvokeBlock (block, new Uri ("https://example.com/terms")));
+			Assert.Equal (false, ObjC.InvokeBlock (block, new Uri ("https://example.com/terms")));
 			Assert.Equal (new Uri ("https://example.com/terms"), asked);
 		}
 

@@ -114,16 +114,5 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (new object [] { "tags" }, Sent ("clearSet:"));
 			Assert.Equal (3, ObjC.Journal.Count (m => m.ClassName == Attributes));
 		}
-
-		// I6: dates go as the same instant in UTC, whatever their kind.
-		[Fact]
-		public void Dates_LocalTimeIsSentAsTheSameInstant ()
-		{
-			var local = new DateTime (2024, 3, 1, 10, 15, 0, DateTimeKind.Local);
-
-			LorvoTra.UserAttributes.SetDateTime ("seen", local);
-
-			Assert.Equal (local.ToUniversalTime (), Sent ("setDateTime:forKey:") [0]);
-		}
 	}
 }

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Lorvotra.Datawallet {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorvotra.datawallet']/class[@name='Recipient']"
 	[global::Android.Runtime.Register ("com/lorvotra/datawallet/Recipient", DoNotGenerateAcw=true)]
-	public class Recipient : global::Java.Lang.Object, global::Java.Lang.IComparable {
+	public class Recipient : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Every JNI lookup for com/lorvotra/datawallet/Recipient goes through this table. The
@@ -242,40 +242,6 @@ namespace Com.Lorvotra.Datawallet {
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Android.Runtime.JavaList<global::Com.Lorvotra.Datawallet.DataElement>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-		static Delegate cb_compareTo_Ljava_lang_Object_;
-		#pragma warning disable 0169
-		static Delegate GetCompareTo_Ljava_lang_Object_Handler ()
-		{
-			if (cb_compareTo_Ljava_lang_Object_ == null)
-				cb_compareTo_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_CompareTo_Ljava_lang_Object_);
-			return cb_compareTo_Ljava_lang_Object_;
-		}
-
-		static int n_CompareTo_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Com.Lorvotra.Datawallet.Recipient __this = global::Java.Lang.Object.GetObject<global::Com.Lorvotra.Datawallet.Recipient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.CompareTo (p0);
-			return __ret;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvotra.datawallet']/class[@name='Recipient']/method[@name='compareTo' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[Register ("compareTo", "(Ljava/lang/Object;)I", "GetCompareTo_Ljava_lang_Object_Handler")]
-		public virtual unsafe int CompareTo (global::Java.Lang.Object p0)
-		{
-			// Implements Java.Lang.IComparable; handling an argument that is not a Recipient is left
-			// to Java.
-			const string __id = "compareTo.(Ljava/lang/Object;)I";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
 			} finally {
 			}
 		}

@@ -114,7 +114,7 @@ namespace Com.Melnovia.Android.Internal.Crash
             const string __id = "uncaughtException.(Ljava/lang/Thread;Ljava/lang/Throwable;)V";
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[2];
             __args[0] = new global::Java.Interop.JniArgumentValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-            __args[1] = new global::Java.Interop.JniArgumentValue((p1 == null) ? IntPtr.Zero : p1.Handle);
+            __args[1] = new global::Java.Interop.JniArgumentValue((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
             // When this is a managed subclass, the call goes non-virtually to the Java
             // implementation, so an override that calls base does not loop back into itself.
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
