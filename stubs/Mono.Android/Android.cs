@@ -4,6 +4,7 @@
 // overridable members and implemented interface members with the Register connectors through which the Java
 // side (StandIn.Jvm.Call) reaches a C# override.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 using StandIn;
@@ -508,6 +509,21 @@ namespace Android.Locations
 	{
 		protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// A new android.location.Location from provider; it and the coordinates are the Java object's fields.
+		public Location (string provider) : base (Jvm.NewObject ("android/location/Location", new Dictionary<string, object> { { "provider", provider } }), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		public double Latitude {
+			get { return (double) (Jvm.GetField (this, "latitude") ?? 0d); }
+			set { Jvm.SetField (this, "latitude", value); }
+		}
+
+		public double Longitude {
+			get { return (double) (Jvm.GetField (this, "longitude") ?? 0d); }
+			set { Jvm.SetField (this, "longitude", value); }
 		}
 	}
 }

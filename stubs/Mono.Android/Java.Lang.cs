@@ -3,6 +3,10 @@
 // Java.Util.Date, Java.Net.URL, Java.IO.File, Java.Math.BigDecimal, Org.Json, and one type for each namespace
 // the project only imports. Called members only; peers and their handles live on the stand-in heap (StandIn.Vm).
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text.Json;
 using Android.Runtime;
 using Java.Interop;
 using StandIn;
@@ -132,6 +136,11 @@ namespace Java.Lang
 		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// A new java.lang.Boolean holding value.
+		public Boolean (bool value) : base (Vm.NewValue ("java/lang/Boolean", value), JniHandleOwnership.TransferLocalRef)
+		{
+		}
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -140,12 +149,28 @@ namespace Java.Lang
 		internal Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// A new java.lang.Integer holding value.
+		public Integer (int value) : base (Vm.NewValue ("java/lang/Integer", value), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		// Java's intValue(): the int this Integer holds.
+		public int IntValue ()
+		{
+			return (int) Vm.Coerce (Vm.Heap (Handle), "I");
+		}
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed class Long : Object
 	{
 		internal Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// A new java.lang.Long holding value.
+		public Long (long value) : base (Vm.NewValue ("java/lang/Long", value), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 	}
@@ -156,12 +181,22 @@ namespace Java.Lang
 		internal Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// A new java.lang.Float holding value.
+		public Float (float value) : base (Vm.NewValue ("java/lang/Float", value), JniHandleOwnership.TransferLocalRef)
+		{
+		}
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
 	public sealed class Double : Object
 	{
 		internal Double (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// A new java.lang.Double holding value.
+		public Double (double value) : base (Vm.NewValue ("java/lang/Double", value), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 	}
@@ -292,6 +327,11 @@ namespace Java.Util
 		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// A new java.util.Date at date milliseconds since 1970-01-01 UTC, held as its time (getTime()).
+		public Date (long date) : base (Jvm.NewObject ("java/util/Date", new Dictionary<string, object> { { "time", date } }), JniHandleOwnership.TransferLocalRef)
+		{
+		}
 	}
 }
 
@@ -325,6 +365,11 @@ namespace Java.Math
 		protected BigDecimal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// A new java.math.BigDecimal holding the number val writes (as a C# decimal, scale kept).
+		public BigDecimal (string val) : base (Vm.NewValue ("java/math/BigDecimal", decimal.Parse (val, NumberStyles.Float, CultureInfo.InvariantCulture)), JniHandleOwnership.TransferLocalRef)
+		{
+		}
 	}
 }
 
@@ -335,6 +380,33 @@ namespace Org.Json
 	{
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// A new org.json.JSONObject parsed from json: each member is a field of the Java object; a nested
+		// object is a JSONObject of its own, an array a list, a number an int, long or double.
+		public JSONObject (string json) : base (Parse (JsonDocument.Parse (json).RootElement), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		static IntPtr Parse (JsonElement json)
+		{
+			return Jvm.NewObject ("org/json/JSONObject", json.EnumerateObject ().ToDictionary (m => m.Name, m => Value (m.Value)));
+		}
+
+		static object Value (JsonElement json)
+		{
+			switch (json.ValueKind) {
+			case JsonValueKind.Object: return Parse (json);
+			case JsonValueKind.Array: return json.EnumerateArray ().Select (Value).ToList ();
+			case JsonValueKind.String: return json.GetString ();
+			case JsonValueKind.True: return true;
+			case JsonValueKind.False: return false;
+			case JsonValueKind.Number:
+				int i;
+				long l;
+				return json.TryGetInt32 (out i) ? i : json.TryGetInt64 (out l) ? (object) l : json.GetDouble ();
+			default: return null;
+			}
 		}
 	}
 

@@ -1,5 +1,4 @@
 using System;
-using Android.Runtime;
 using Com.Lorvotra;
 using Com.Melnovia.Android;
 using Com.Melnovia.Android.Internal.Attribute;
@@ -19,11 +18,6 @@ namespace CalriTix.Android.Tests
 			Jvm.Reset ();
 		}
 
-		static T Boxed<T> (object value) where T : class, IJavaObject
-		{
-			return Java.Lang.Object.GetObject<T> (Jvm.ToHandle (value), JniHandleOwnership.DoNotTransfer);
-		}
-
 		static void AssertCall (string javaClass, string member, Func<bool> call, params object [] args)
 		{
 			Jvm.Answer (javaClass, member, true);
@@ -34,8 +28,8 @@ namespace CalriTix.Android.Tests
 		[Fact]
 		public void UserAttributesReachJava ()
 		{
-			var date = Jvm.NewPeer<Java.Util.Date> ("java/util/Date");
-			var big = Jvm.NewPeer<Java.Math.BigDecimal> ("java/math/BigDecimal");
+			var date = new Java.Util.Date (1700000000000L);
+			var big = new Java.Math.BigDecimal ("12.50");
 			var female = LorvoTra.Gender.Female;
 			const string S = "Ljava/lang/String;";
 
@@ -48,16 +42,17 @@ namespace CalriTix.Android.Tests
 			AssertCall (UAClass, "setProfilePictureUrl.(" + S + ")Z", () => UA.SetProfilePictureUrl ("http://p"), "http://p");
 			AssertCall (UAClass, "setDateOfBirth.(Ljava/util/Date;)Z", () => UA.SetDateOfBirth (date), date);
 			AssertCall (UAClass, "setGender.(Lcom/lorvotra/LorvoTra$Gender;)Z", () => UA.SetGender (female), female);
-			AssertCall (UAClass, "setGender.(Ljava/lang/Integer;)Z", () => UA.SetGender (Boxed<Java.Lang.Integer> (2)), 2);
+			AssertCall (UAClass, "setGender.(Ljava/lang/Integer;)Z", () => UA.SetGender (new Java.Lang.Integer (2)), 2);
 			AssertCall (UAClass, "setString.(" + S + S + ")Z", () => UA.SetString ("k", "v"), "k", "v");
-			AssertCall (UAClass, "setNumber.(" + S + "Ljava/lang/Double;)Z", () => UA.SetNumber ("d", Boxed<Java.Lang.Double> (1.5)), "d", 1.5);
-			AssertCall (UAClass, "setNumber.(" + S + "Ljava/lang/Float;)Z", () => UA.SetNumber ("f", Boxed<Java.Lang.Float> (2.5f)), "f", 2.5f);
-			AssertCall (UAClass, "setNumber.(" + S + "Ljava/lang/Integer;)Z", () => UA.SetNumber ("i", Boxed<Java.Lang.Integer> (3)), "i", 3);
-			AssertCall (UAClass, "setNumber.(" + S + "Ljava/lang/Long;)Z", () => UA.SetNumber ("l", Boxed<Java.Lang.Long> (4L)), "l", 4L);
-			AssertCall (UAClass, "setNumber.(" + S + "Ljava/math/BigDecimal;)Z", () => UA.SetNumber ("b", big), "b", big);
-			AssertCall (UAClass, "setBoolean.(" + S + "Ljava/lang/Boolean;)Z", () => UA.SetBoolean ("z", Boxed<Java.Lang.Boolean> (true)), "z", true);
+			AssertCall (UAClass, "setNumber.(" + S + "Ljava/lang/Double;)Z", () => UA.SetNumber ("d", new Java.Lang.Double (1.5)), "d", 1.5);
+			AssertCall (UAClass, "setNumber.(" + S + "Ljava/lang/Float;)Z", () => UA.SetNumber ("f", new Java.Lang.Float (2.5f)), "f", 2.5f);
+			AssertCall (UAClass, "setNumber.(" + S + "Ljava/lang/Integer;)Z", () => UA.SetNumber ("i", new Java.Lang.Integer (3)), "i", 3);
+			AssertCall (UAClass, "setNumber.(" + S + "Ljava/lang/Long;)Z", () => UA.SetNumber ("l", new Java.Lang.Long (4L)), "l", 4L);
+			AssertCall (UAClass, "setNumber.(" + S + "Ljava/math/BigDecimal;)Z", () => UA.SetNumber ("b", big), "b", 12.50m);
+			AssertCall (UAClass, "setBoolean.(" + S + "Ljava/lang/Boolean;)Z", () => UA.SetBoolean ("z", new Java.Lang.Boolean (true)), "z", true);
 			AssertCall (UAClass, "setDate.(" + S + "Ljava/util/Date;)Z", () => UA.SetDate ("day", date), "day", date);
 			AssertCall (UAClass, "setDateTime.(" + S + "Ljava/util/Date;)Z", () => UA.SetDateTime ("at", date), "at", date);
+			Assert.Equal (1700000000000L, Jvm.GetField (date, "time"));
 			AssertCall (UAClass, "addToSet.(" + S + "[" + S + ")Z", () => UA.AddToSet ("tags", "a", "b"), "tags", new [] { "a", "b" });
 			AssertCall (UAClass, "removeFromSet.(" + S + "[" + S + ")Z", () => UA.RemoveFromSet ("tags", "a"), "tags", new [] { "a" });
 			AssertCall (UAClass, "clearSet.(" + S + ")Z", () => UA.ClearSet ("tags"), "tags");

@@ -106,14 +106,15 @@ namespace CalriTix.Android.Tests
 		[Fact]
 		public void PolicyFromJsonHandsTheJsonToJava ()
 		{
-			var json = Jvm.NewPeer<Org.Json.JSONObject> ("org/json/JSONObject");
-			Jvm.Answer (Pkg + "Policy", "fromJson.(Lorg/json/JSONObject;)L" + Pkg + "Policy;", policy);
+			var json = new Org.Json.JSONObject ("{\"version\": \"1\", \"translations\": []}");
+			// The Java side reads the policy's version from the JSON it is given.
+			Jvm.Answer (Pkg + "Policy", "fromJson.(Lorg/json/JSONObject;)L" + Pkg + "Policy;",
+				a => Jvm.NewObject (Pkg + "Policy", new Dictionary<string, object> { { "version", Jvm.GetField (a [0], "version") } }));
 
 			var p = Com.Lorvotra.Datawallet.Policy.FromJson (json);
 
-			Assert.Equal (policy, p.Handle);
 			Assert.Same (json, Jvm.Last (Pkg + "Policy", "fromJson").Args [0]);
-			Assert.Equal ("0", p.Version);
+			Assert.Equal ("1", p.Version);
 		}
 	}
 }

@@ -181,12 +181,14 @@ namespace CalriTix.Android.Tests
 		public void LogLocation_SendsTheLocationOrItsCoordinates ()
 		{
 			Jvm.Answer (LorvoTraClass, "logLocation.(DD)Z", true);
-			var location = Jvm.NewPeer<global::Android.Locations.Location> ("android/location/Location");
+			var location = new global::Android.Locations.Location ("gps") { Latitude = 51.5072, Longitude = -0.1276 };
 
 			LorvoTra.LogLocation (location);
 			Assert.True (LorvoTra.LogLocation (48.8566, 2.3522));
 
-			Assert.Same (location, Jvm.Last (LorvoTraClass, "logLocation.(Landroid/location/Location;)Z").Args [0]);
+			var sent = Jvm.Last (LorvoTraClass, "logLocation.(Landroid/location/Location;)Z").Args [0];
+			Assert.Same (location, sent);
+			Assert.Equal (new object [] { "gps", 51.5072, -0.1276 }, new [] { "provider", "latitude", "longitude" }.Select (f => Jvm.GetField (sent, f)));
 			Assert.Equal (new object [] { 48.8566, 2.3522 }, Jvm.Last (LorvoTraClass, "logLocation.(DD)Z").Args);
 		}
 

@@ -50,18 +50,17 @@ namespace CalriTix.Android.Tests
 		[Fact]
 		public void BadgeGetSetAndUpdateByCarryJavaIntegers ()
 		{
-			Jvm.Answer (BadgeClass, "get.()Ljava/lang/Integer;", 3);
-
-			var count = LorvoTra.Badge.Get ();
-			LorvoTra.Badge.Set (count);
-			LorvoTra.Badge.UpdateBy (count);
-
-			Assert.Equal ("3", count.ToString ());
-			Assert.Equal (3, Jvm.Last (BadgeClass, "set.(Ljava/lang/Integer;)V").Args [0]);
-			Assert.Equal (3, Jvm.Last (BadgeClass, "updateBy.(Ljava/lang/Integer;)V").Args [0]);
-
-			Jvm.Answer (BadgeClass, "get.()Ljava/lang/Integer;", null);
+			// The Java badge keeps the count it is set to.
+			object badge = null;
+			Jvm.Answer (BadgeClass, "set.(Ljava/lang/Integer;)V", a => badge = a [0]);
+			Jvm.Answer (BadgeClass, "get.()Ljava/lang/Integer;", a => badge);
 			Assert.Null (LorvoTra.Badge.Get ());
+
+			LorvoTra.Badge.Set (new Java.Lang.Integer (5));
+			LorvoTra.Badge.UpdateBy (new Java.Lang.Integer (-2));
+
+			Assert.Equal (5, LorvoTra.Badge.Get ().IntValue ());
+			Assert.Equal (-2, Jvm.Last (BadgeClass, "updateBy.(Ljava/lang/Integer;)V").Args [0]);
 		}
 
 		[Fact]

@@ -146,6 +146,16 @@ namespace StandIn
 			}
 		}
 
+		// A new object of javaClass that holds value as the boxed primitives do (a boxed number, BigDecimal).
+		internal static IntPtr NewValue (string javaClass, object value)
+		{
+			lock (Gate) {
+				var o = Alloc (Class (javaClass));
+				o.Boxed = value;
+				return o.Handle;
+			}
+		}
+
 		static JObject MakeArray (IEnumerable items, string elemSig)
 		{
 			lock (Gate) {
