@@ -138,7 +138,7 @@ namespace Java.Lang
 		}
 
 		// A new java.lang.Boolean holding value.
-		public Boolean (bool value) : base (Vm.NewValue ("java/lang/Boolean", value), JniHandleOwnership.TransferLocalRef)
+		public Boolean (bool value) : base (Vm.ToHandle (value), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 	}
@@ -151,7 +151,7 @@ namespace Java.Lang
 		}
 
 		// A new java.lang.Integer holding value.
-		public Integer (int value) : base (Vm.NewValue ("java/lang/Integer", value), JniHandleOwnership.TransferLocalRef)
+		public Integer (int value) : base (Vm.ToHandle (value), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 
@@ -170,7 +170,7 @@ namespace Java.Lang
 		}
 
 		// A new java.lang.Long holding value.
-		public Long (long value) : base (Vm.NewValue ("java/lang/Long", value), JniHandleOwnership.TransferLocalRef)
+		public Long (long value) : base (Vm.ToHandle (value), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 	}
@@ -183,7 +183,7 @@ namespace Java.Lang
 		}
 
 		// A new java.lang.Float holding value.
-		public Float (float value) : base (Vm.NewValue ("java/lang/Float", value), JniHandleOwnership.TransferLocalRef)
+		public Float (float value) : base (Vm.ToHandle (value), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 	}
@@ -196,7 +196,7 @@ namespace Java.Lang
 		}
 
 		// A new java.lang.Double holding value.
-		public Double (double value) : base (Vm.NewValue ("java/lang/Double", value), JniHandleOwnership.TransferLocalRef)
+		public Double (double value) : base (Vm.ToHandle (value), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 	}
@@ -367,7 +367,7 @@ namespace Java.Math
 		}
 
 		// A new java.math.BigDecimal holding the number val writes (as a C# decimal, scale kept).
-		public BigDecimal (string val) : base (Vm.NewValue ("java/math/BigDecimal", decimal.Parse (val, NumberStyles.Float, CultureInfo.InvariantCulture)), JniHandleOwnership.TransferLocalRef)
+		public BigDecimal (string val) : base (Vm.NewValue ("java/math/BigDecimal", decimal.Parse (val, NumberStyles.Float, CultureInfo.InvariantCulture)).Handle, JniHandleOwnership.TransferLocalRef)
 		{
 		}
 	}
@@ -384,7 +384,7 @@ namespace Org.Json
 
 		// A new org.json.JSONObject parsed from json: each member is a field of the Java object; a nested
 		// object is a JSONObject of its own, an array a list, a number an int, long or double.
-		public JSONObject (string json) : base (Parse (JsonDocument.Parse (json).RootElement), JniHandleOwnership.TransferLocalRef)
+		public JSONObject (string json) : base (Parse (JsonSerializer.Deserialize<JsonElement> (json)), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 

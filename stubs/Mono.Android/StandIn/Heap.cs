@@ -139,20 +139,16 @@ namespace StandIn
 
 		static JObject Box (object primitive)
 		{
-			lock (Gate) {
-				var o = Alloc (Class (boxClasses [primitive.GetType ()]));
-				o.Boxed = primitive is byte ? (object) unchecked ((sbyte) (byte) primitive) : primitive;
-				return o;
-			}
+			return NewValue (boxClasses [primitive.GetType ()], primitive is byte ? (object) unchecked ((sbyte) (byte) primitive) : primitive);
 		}
 
 		// A new object of javaClass that holds value as the boxed primitives do (a boxed number, BigDecimal).
-		internal static IntPtr NewValue (string javaClass, object value)
+		internal static JObject NewValue (string javaClass, object value)
 		{
 			lock (Gate) {
 				var o = Alloc (Class (javaClass));
 				o.Boxed = value;
-				return o.Handle;
+				return o;
 			}
 		}
 
