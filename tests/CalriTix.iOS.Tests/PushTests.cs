@@ -190,6 +190,21 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (1, changes);
 		}
 
+		// I7: the nullable handlers are cleared with nil, so the native side falls back to its default.
+		[Fact]
+		public void NullableHandlers_SetToNull_SendNil ()
+		{
+			var native = Start (new LorvoTra.Configuration ());
+			var configuration = Runtime.GetNSObject<LorvoTraConfiguration> (native.Handle);
+
+			configuration.ShouldOpenURL = null;
+			configuration.OnConsoleLog = null;
+			configuration.OnDataWalletPolicyChange = null;
+
+			foreach (var handler in new [] { "shouldOpenURL", "onConsoleLog", "onDataWalletPolicyChange" })
+				Assert.Null (ObjC.Get (native, handler));
+		}
+
 		// I7: the wrappers read what the native info holds; missing values stay null.
 		[Fact]
 		public void NotificationInfo_WithoutUrlOrParameters_LeavesThemNull ()

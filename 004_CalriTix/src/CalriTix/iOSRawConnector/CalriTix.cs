@@ -263,17 +263,19 @@ namespace CalriTix.iOSRawConnector
             set {
 				BlockLiteral *block_ptr_value;
 				BlockLiteral block_value = new BlockLiteral ();
-				block_ptr_value = &block_value;
+				block_ptr_value = value == null ? null : &block_value;
 				// Uses the ShouldOpenURL trampoline. Its Handler signature has to line up with the
 				// native LorvoTraShouldOpenURLHandlerBlock type.
-				block_value.SetupBlockUnsafe ((Delegate) Trampolines.SDLorvoTraShouldOpenURLHandlerBlock.Handler, value);
+				if (value != null)
+					block_value.SetupBlockUnsafe ((Delegate) Trampolines.SDLorvoTraShouldOpenURLHandlerBlock.Handler, value);
 				
 				if (IsDirectBinding) {
 					Messaging.void_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("setShouldOpenURL:"), (IntPtr) block_ptr_value);
 				} else {
 					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("setShouldOpenURL:"), (IntPtr) block_ptr_value);
 				}
-				block_value.CleanupBlock ();
+				if (value != null)
+					block_value.CleanupBlock ();
 
 			}
         }
@@ -298,17 +300,19 @@ namespace CalriTix.iOSRawConnector
             set {
 				BlockLiteral *block_ptr_value;
 				BlockLiteral block_value = new BlockLiteral ();
-				block_ptr_value = &block_value;
+				block_ptr_value = value == null ? null : &block_value;
 				// The console-log block is set up the same way as the other handlers. The native
 				// copy taken during the send keeps it for later log calls.
-				block_value.SetupBlockUnsafe ((Delegate) Trampolines.SDLorvoTraOnConsoleLog.Handler, value);
+				if (value != null)
+					block_value.SetupBlockUnsafe ((Delegate) Trampolines.SDLorvoTraOnConsoleLog.Handler, value);
 				
 				if (IsDirectBinding) {
 					Messaging.void_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("setOnConsoleLog:"), (IntPtr) block_ptr_value);
 				} else {
 					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("setOnConsoleLog:"), (IntPtr) block_ptr_value);
 				}
-				block_value.CleanupBlock ();
+				if (value != null)
+					block_value.CleanupBlock ();
 
 			}
         }
@@ -335,15 +339,17 @@ namespace CalriTix.iOSRawConnector
             set {
 				BlockLiteral *block_ptr_value;
 				BlockLiteral block_value = new BlockLiteral ();
-				block_ptr_value = &block_value;
-				block_value.SetupBlockUnsafe ((Delegate) Trampolines.SDAction.Handler, value);
+				block_ptr_value = value == null ? null : &block_value;
+				if (value != null)
+					block_value.SetupBlockUnsafe ((Delegate) Trampolines.SDAction.Handler, value);
 				
 				if (IsDirectBinding) {
 					Messaging.void_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("setOnDataWalletPolicyChange:"), (IntPtr) block_ptr_value);
 				} else {
 					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("setOnDataWalletPolicyChange:"), (IntPtr) block_ptr_value);
 				}
-				block_value.CleanupBlock ();
+				if (value != null)
+					block_value.CleanupBlock ();
 
 			}
         }
