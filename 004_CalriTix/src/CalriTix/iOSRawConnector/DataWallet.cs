@@ -89,7 +89,9 @@ namespace CalriTix.iOSRawConnector {
     interface IFADataWalletPolicy { }
 
     // @protocol FADataWalletPolicy <NSObject>
-    [Protocol, Model]interface FADataWalletPolicy
+    [Protocol, Model]
+    [BaseType (typeof(NSObject))]
+    interface FADataWalletPolicy
     {
         // @required @property (copy, nonatomic) NSString * version;
         [Abstract]
