@@ -45,10 +45,12 @@ namespace CalriTix.iOSRawConnector
 			unsafe {
 				BlockLiteral *block_ptr_value;
 				BlockLiteral block_value = new BlockLiteral ();
-				block_ptr_value = &block_value;
-				block_value.SetupBlockUnsafe (Trampolines.SDAction.Handler, value);
+				block_ptr_value = value == null ? null : &block_value;
+				if (value != null)
+					block_value.SetupBlockUnsafe (Trampolines.SDAction.Handler, value);
 				Messaging.void_objc_msgSend_IntPtr(This.Handle, Selector.GetHandle ("setOnDataWalletPolicyChange:"), (IntPtr) block_ptr_value);
-				block_ptr_value->CleanupBlock ();
+				if (value != null)
+					block_ptr_value->CleanupBlock ();
 			}
 		}
 
@@ -364,12 +366,14 @@ namespace CalriTix.iOSRawConnector
 			unsafe {
 				BlockLiteral *block_ptr_value;
 				BlockLiteral block_value = new BlockLiteral ();
-				block_ptr_value = &block_value;
-				block_value.SetupBlockUnsafe (Trampolines.SDLorvoTraOnConsoleLog.Handler, value);
+				block_ptr_value = value == null ? null : &block_value;
+				if (value != null)
+					block_value.SetupBlockUnsafe (Trampolines.SDLorvoTraOnConsoleLog.Handler, value);
 				// The pointer is only valid during this call, so the native side must copy the
 				// block to retain the handler.
 				Messaging.void_objc_msgSend_IntPtr(This.Handle, Selector.GetHandle ("setOnConsoleLog:"), (IntPtr) block_ptr_value);
-				block_ptr_value->CleanupBlock ();
+				if (value != null)
+					block_ptr_value->CleanupBlock ();
 			}
 		}
 
@@ -387,12 +391,14 @@ namespace CalriTix.iOSRawConnector
 			unsafe {
 				BlockLiteral *block_ptr_value;
 				BlockLiteral block_value = new BlockLiteral ();
-				block_ptr_value = &block_value;
-				block_value.SetupBlockUnsafe (Trampolines.SDLorvoTraShouldOpenURLHandlerBlock.Handler, value);
+				block_ptr_value = value == null ? null : &block_value;
+				if (value != null)
+					block_value.SetupBlockUnsafe (Trampolines.SDLorvoTraShouldOpenURLHandlerBlock.Handler, value);
 				// The native setter must copy the block before this frame ends, because the
 				// literal is stack-allocated.
 				Messaging.void_objc_msgSend_IntPtr(This.Handle, Selector.GetHandle ("setShouldOpenURL:"), (IntPtr) block_ptr_value);
-				block_ptr_value->CleanupBlock ();
+				if (value != null)
+					block_ptr_value->CleanupBlock ();
 			}
 		}
 
