@@ -39,9 +39,9 @@ namespace CalriTix
         public class DataElement
         {
             internal Com.Lorvotra.Datawallet.DataElement dataElementInterface;
-            internal DataElement(Com.Lorvotra.Datawallet.DataElement datEl)
+            internal DataElement(Com.Lorvotra.Datawallet.DataElement dataElement)
             {
-                dataElementInterface = datEl;
+                dataElementInterface = dataElement;
             }
 
             public string GetTitle()
@@ -73,9 +73,9 @@ namespace CalriTix
         {
             internal Com.Lorvotra.Datawallet.LegalText legalTextInterface;
 
-            internal LegalText(Com.Lorvotra.Datawallet.LegalText lglTxt)
+            internal LegalText(Com.Lorvotra.Datawallet.LegalText legalText)
             {
-                legalTextInterface = lglTxt;
+                legalTextInterface = legalText;
             }
 
             public string GetTitle()
@@ -166,9 +166,9 @@ namespace CalriTix
         {
             internal Com.Lorvotra.Datawallet.Purpose purposeInterface;
 
-            internal Purpose(Com.Lorvotra.Datawallet.Purpose purpo)
+            internal Purpose(Com.Lorvotra.Datawallet.Purpose purpose)
             {
-                purposeInterface = purpo;
+                purposeInterface = purpose;
             }
 
             public String GetTitle()
@@ -209,21 +209,21 @@ namespace CalriTix
 
         public class PolicyTranslation
         {
-            internal Com.Lorvotra.Datawallet.PolicyTranslation policytranslationInterface;
+            internal Com.Lorvotra.Datawallet.PolicyTranslation policyTranslationInterface;
 
             internal PolicyTranslation(Com.Lorvotra.Datawallet.PolicyTranslation trans)
             {
-                policytranslationInterface = trans;
+                policyTranslationInterface = trans;
             }
 
             public String GetLanguageCode()
             {
-                return policytranslationInterface.LanguageCode;
+                return policyTranslationInterface.LanguageCode;
             }
 
             public String GetTitle()
             {
-                return policytranslationInterface.Title;
+                return policyTranslationInterface.Title;
             }
 
             /// <summary>
@@ -232,12 +232,12 @@ namespace CalriTix
             /// </summary>
             public LegalText GetLegalText(String technicalName)
             {
-                return new LegalText(policytranslationInterface.GetLegalText(technicalName));
+                return new LegalText(policyTranslationInterface.GetLegalText(technicalName));
             }
 
             public IEnumerable<LegalText> LegalTexts()
             {
-                foreach (var x in policytranslationInterface.LegalTexts)
+                foreach (var x in policyTranslationInterface.LegalTexts)
                 {
                     yield return new LegalText(x);
                 }
@@ -245,12 +245,12 @@ namespace CalriTix
 
             public DataCategory GetDataCategory(String technicalName)
             {
-                return new DataCategory(policytranslationInterface.GetDataCategory(technicalName));
+                return new DataCategory(policyTranslationInterface.GetDataCategory(technicalName));
             }
 
             public IEnumerable<DataCategory> Categories()
             {
-                foreach (var x in policytranslationInterface.DataCategories)
+                foreach (var x in policyTranslationInterface.DataCategories)
                 {
                     yield return new DataCategory(x);
                 }
@@ -258,12 +258,12 @@ namespace CalriTix
 
             public Purpose GetPurpose(String technicalName)
             {
-                return new Purpose(policytranslationInterface.GetPurpose(technicalName));
+                return new Purpose(policyTranslationInterface.GetPurpose(technicalName));
             }
 
             public IEnumerable<Purpose> Purposes()
             {
-                foreach (var x in policytranslationInterface.Purposes)
+                foreach (var x in policyTranslationInterface.Purposes)
                 {
                     yield return new Purpose(x);
                 }
@@ -271,12 +271,12 @@ namespace CalriTix
 
             public Recipient GetRecipient(String technicalName)
             {
-                return new Recipient(policytranslationInterface.GetRecipient(technicalName));
+                return new Recipient(policyTranslationInterface.GetRecipient(technicalName));
             }
 
             public IEnumerable<Recipient> Recipients()
             {
-                foreach (var x in policytranslationInterface.Recipients)
+                foreach (var x in policyTranslationInterface.Recipients)
                 {
                     yield return new Recipient(x);
                 }
@@ -286,9 +286,9 @@ namespace CalriTix
         public class Policy
         {
             internal Com.Lorvotra.Datawallet.Policy policyInterface;
-            internal Policy(Com.Lorvotra.Datawallet.Policy plcy)
+            internal Policy(Com.Lorvotra.Datawallet.Policy policy)
             {
-                policyInterface = plcy;
+                policyInterface = policy;
             }
 
             public String Version()

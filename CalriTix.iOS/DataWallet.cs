@@ -59,9 +59,9 @@ namespace CalriTix
         public class DataElement
         {
             internal iOSRawConnector.IFADataWalletDataElement dataElementInterface;
-            internal DataElement(iOSRawConnector.IFADataWalletDataElement datEl)
+            internal DataElement(iOSRawConnector.IFADataWalletDataElement dataElement)
             {
-                dataElementInterface = datEl;
+                dataElementInterface = dataElement;
             }
 
             /// <summary>
@@ -98,9 +98,9 @@ namespace CalriTix
         public class LegalText
         {
             internal iOSRawConnector.IFADataWalletLegalText legalTextInterface;
-            internal LegalText(iOSRawConnector.IFADataWalletLegalText lglTxt)
+            internal LegalText(iOSRawConnector.IFADataWalletLegalText legalText)
             {
-                legalTextInterface = lglTxt;
+                legalTextInterface = legalText;
             }
 
             /// <summary>
@@ -214,11 +214,9 @@ namespace CalriTix
             /// <returns>The data elements.</returns>
             public IEnumerable<DataWallet.DataElement> DataElements()
             {
-                // The loop variable shares the type's name. After new, DataElement binds to the
-                // type, and the argument binds to the loop variable.
-                foreach (var DataElement in recipientInterface.DataElements)
+                foreach (var element in recipientInterface.DataElements)
                 {
-                    yield return new DataElement(DataElement);
+                    yield return new DataElement(element);
                 }
             }
 
@@ -234,9 +232,9 @@ namespace CalriTix
                 // belong to the category is decided natively; nothing here checks them against
                 // DataElements().
                 var internalData = recipientInterface.GetDataElementsByCategoryTechnicalName(technicalName);
-                foreach (var DataElement in internalData)
+                foreach (var element in internalData)
                 {
-                    yield return new DataElement(DataElement);
+                    yield return new DataElement(element);
                 }
             }
         }
@@ -247,9 +245,9 @@ namespace CalriTix
         public class Purpose
         {
             internal iOSRawConnector.IFADataWalletPurpose purposeInterface;
-            internal Purpose(iOSRawConnector.IFADataWalletPurpose purpo)
+            internal Purpose(iOSRawConnector.IFADataWalletPurpose purpose)
             {
-                purposeInterface = purpo;
+                purposeInterface = purpose;
             }
 
             /// <summary>
@@ -295,10 +293,10 @@ namespace CalriTix
         /// </summary>
         public class PolicyTranslation
         {
-            internal iOSRawConnector.IFADataWalletPolicyTranslation policytranslationInterface;
+            internal iOSRawConnector.IFADataWalletPolicyTranslation policyTranslationInterface;
             internal PolicyTranslation(iOSRawConnector.IFADataWalletPolicyTranslation trans)
             {
-                policytranslationInterface = trans;
+                policyTranslationInterface = trans;
             }
 
             /// <summary>
@@ -307,7 +305,7 @@ namespace CalriTix
             /// <returns>The translation language code.</returns>
             public string GetLanguageCode()
             {
-                return policytranslationInterface.LanguageCode;
+                return policyTranslationInterface.LanguageCode;
             }
 
             /// <summary>
@@ -316,7 +314,7 @@ namespace CalriTix
             /// <returns>The translation title.</returns>
             public string GetTitle()
             {
-                return policytranslationInterface.Title;
+                return policyTranslationInterface.Title;
             }
 
             /// <summary>
@@ -338,9 +336,9 @@ namespace CalriTix
             public IEnumerable<DataWallet.LegalText> LegalTexts()
             {
                 // Order is the native array's order; the wrapper neither sorts nor filters.
-                foreach (var LegalText in policytranslationInterface.LegalTextsArray)
+                foreach (var legalText in policyTranslationInterface.LegalTextsArray)
                 {
-                    yield return new LegalText(LegalText);
+                    yield return new LegalText(legalText);
                 }
             }
 
@@ -361,7 +359,7 @@ namespace CalriTix
             /// <returns>The categories.</returns>
             public IEnumerable<DataWallet.Category> Categories()
             {
-                foreach (var category in policytranslationInterface.CategoriesArray)
+                foreach (var category in policyTranslationInterface.CategoriesArray)
                 {
                     yield return new Category(category);
                 }
@@ -383,7 +381,7 @@ namespace CalriTix
             /// <returns>The purposes.</returns>
             public IEnumerable<DataWallet.Purpose> Purposes()
             {
-                foreach (var purpose in policytranslationInterface.PurposesArray)
+                foreach (var purpose in policyTranslationInterface.PurposesArray)
                 {
                     yield return new Purpose(purpose);
                 }
@@ -406,7 +404,7 @@ namespace CalriTix
             /// <returns>The recipients.</returns>
             public IEnumerable<DataWallet.Recipient> Recipients()
             {
-                foreach (var recipient in policytranslationInterface.RecipientsArray)
+                foreach (var recipient in policyTranslationInterface.RecipientsArray)
                 {
                     yield return new Recipient(recipient);
                 }
@@ -419,9 +417,9 @@ namespace CalriTix
         public class Policy
         {
             internal iOSRawConnector.IFADataWalletPolicy policyInterface;
-            internal Policy(iOSRawConnector.IFADataWalletPolicy plcy)
+            internal Policy(iOSRawConnector.IFADataWalletPolicy policy)
             {
-                policyInterface = plcy;
+                policyInterface = policy;
             }
 
             /// <summary>
@@ -455,9 +453,9 @@ namespace CalriTix
                 // is read twice, once for the check and once for the loop.
                 if (policyInterface.TranslationsArray != null)
                 {
-                    foreach (var transaltion in policyInterface.TranslationsArray)
+                    foreach (var translation in policyInterface.TranslationsArray)
                     {
-                        yield return new PolicyTranslation(transaltion);
+                        yield return new PolicyTranslation(translation);
                     }
                 }
             }

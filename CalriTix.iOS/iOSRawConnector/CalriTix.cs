@@ -106,18 +106,18 @@ namespace CalriTix.iOSRawConnector
                     throw new ArgumentNullException("value");
                 // This setter owns the native string created here. It is released right after the
                 // send.
-                var nsvalueValue = NSString.CreateNative(value);
+                var nsvalue = NSString.CreateNative(value);
                 if (IsDirectBinding)
                 {
-                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setApiKey:"), nsvalueValue);
+                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setApiKey:"), nsvalue);
                 }
                 else
                 {
-                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setApiKey:"), nsvalueValue);
+                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setApiKey:"), nsvalue);
                 }
                 // Drops only the reference that CreateNative produced. Any reference the native
                 // object took during the call is unaffected.
-                NSString.ReleaseNative(nsvalueValue);
+                NSString.ReleaseNative(nsvalue);
 
             }
         }
@@ -675,15 +675,15 @@ namespace CalriTix.iOSRawConnector
             {
                 // There is no null check here. A null string becomes a zero pointer, and nil is
                 // sent to the native setter.
-                var nsvalueValue = NSString.CreateNative(value);
+                var nsvalue = NSString.CreateNative(value);
                 if (IsDirectBinding)
                 {
-                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setDataWalletDefaultPolicyPath:"), nsvalueValue);
+                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setDataWalletDefaultPolicyPath:"), nsvalue);
                 }
                 else {
-                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setDataWalletDefaultPolicyPath:"), nsvalueValue);
+                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setDataWalletDefaultPolicyPath:"), nsvalue);
                 }
-                NSString.ReleaseNative(nsvalueValue);
+                NSString.ReleaseNative(nsvalue);
 
             }
         }
@@ -708,15 +708,15 @@ namespace CalriTix.iOSRawConnector
             {
                 // The native declaration is _Nonnull, but this setter does not test value before
                 // converting it.
-                var nsvalueValue = NSString.CreateNative(value);
+                var nsvalue = NSString.CreateNative(value);
                 if (IsDirectBinding)
                 {
-                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setAppGroup:"), nsvalueValue);
+                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setAppGroup:"), nsvalue);
                 }
                 else {
-                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setAppGroup:"), nsvalueValue);
+                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setAppGroup:"), nsvalue);
                 }
-                NSString.ReleaseNative(nsvalueValue);
+                NSString.ReleaseNative(nsvalue);
 
             }
         }
@@ -739,15 +739,15 @@ namespace CalriTix.iOSRawConnector
             [Export("setKeychainGroupName:")]
             set
             {
-                var nsvalueValue = NSString.CreateNative(value);
+                var nsvalue = NSString.CreateNative(value);
                 if (IsDirectBinding)
                 {
-                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setKeychainGroupName:"), nsvalueValue);
+                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setKeychainGroupName:"), nsvalue);
                 }
                 else {
-                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setKeychainGroupName:"), nsvalueValue);
+                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setKeychainGroupName:"), nsvalue);
                 }
-                NSString.ReleaseNative(nsvalueValue);
+                NSString.ReleaseNative(nsvalue);
 
             }
         }
@@ -806,15 +806,15 @@ namespace CalriTix.iOSRawConnector
                 // Environment, EnvironmentProtocol and EnvironmentDomain each follow the ApiKey
                 // pattern: create the native string, send, then release. None of these three
                 // rejects null.
-                var nsvalueValue = NSString.CreateNative(value);
+                var nsvalue = NSString.CreateNative(value);
                 if (IsDirectBinding)
                 {
-                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setEnvironment:"), nsvalueValue);
+                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setEnvironment:"), nsvalue);
                 }
                 else {
-                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setEnvironment:"), nsvalueValue);
+                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setEnvironment:"), nsvalue);
                 }
-                NSString.ReleaseNative(nsvalueValue);
+                NSString.ReleaseNative(nsvalue);
 
             }
         }
@@ -837,15 +837,15 @@ namespace CalriTix.iOSRawConnector
             [Export("setEnvironmentProtocol:")]
             set
             {
-                var nsvalueValue = NSString.CreateNative(value);
+                var nsvalue = NSString.CreateNative(value);
                 if (IsDirectBinding)
                 {
-                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setEnvironmentProtocol:"), nsvalueValue);
+                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setEnvironmentProtocol:"), nsvalue);
                 }
                 else {
-                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setEnvironmentProtocol:"), nsvalueValue);
+                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setEnvironmentProtocol:"), nsvalue);
                 }
-                NSString.ReleaseNative(nsvalueValue);
+                NSString.ReleaseNative(nsvalue);
 
             }
         }
@@ -868,15 +868,15 @@ namespace CalriTix.iOSRawConnector
             [Export("setEnvironmentDomain:")]
             set
             {
-                var nsvalueValue = NSString.CreateNative(value);
+                var nsvalue = NSString.CreateNative(value);
                 if (IsDirectBinding)
                 {
-                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setEnvironmentDomain:"), nsvalueValue);
+                    Messaging.void_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setEnvironmentDomain:"), nsvalue);
                 }
                 else {
-                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setEnvironmentDomain:"), nsvalueValue);
+                    Messaging.void_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setEnvironmentDomain:"), nsvalue);
                 }
-                NSString.ReleaseNative(nsvalueValue);
+                NSString.ReleaseNative(nsvalue);
 
             }
         }

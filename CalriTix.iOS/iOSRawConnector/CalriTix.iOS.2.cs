@@ -405,11 +405,11 @@ namespace CalriTix.iOSRawConnector{
 				throw new ArgumentNullException ("identifiers");
 			// An empty identifiers array becomes an empty NSArray and is still sent. The managed
 			// array is copied into a native one so the native call gets NSString elements.
-			var nsarray2 = NSArray.FromStrings (identifiers);
-			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("markAsRead:"), nsarray2.Handle);
+			var nsidentifiers = NSArray.FromStrings (identifiers);
+			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("markAsRead:"), nsidentifiers.Handle);
 			// Dispose releases the temporary NSArray only after the native call has finished with
 			// it.
-			nsarray2.Dispose ();
+			nsidentifiers.Dispose ();
 		}
 		// -(void)markAsUnread:(NSArray<NSString *> * _Nonnull)identifiers;
 		[Export ("markAsUnread:")]
@@ -417,9 +417,9 @@ namespace CalriTix.iOSRawConnector{
 		{
 			if (identifiers == null)
 				throw new ArgumentNullException ("identifiers");
-			var nsarray2 = NSArray.FromStrings (identifiers);
-			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("markAsUnread:"), nsarray2.Handle);
-			nsarray2.Dispose ();
+			var nsidentifiers = NSArray.FromStrings (identifiers);
+			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("markAsUnread:"), nsidentifiers.Handle);
+			nsidentifiers.Dispose ();
 		}
 		// -(void)deleteIdentifiers:(NSArray<NSString *> * _Nonnull)identifiers;
 		[Export ("deleteIdentifiers:")]
@@ -427,9 +427,9 @@ namespace CalriTix.iOSRawConnector{
 		{
 			if (identifiers == null)
 				throw new ArgumentNullException ("identifiers");
-			var nsarray2 = NSArray.FromStrings (identifiers);
-			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("deleteIdentifiers:"), nsarray2.Handle);
-			nsarray2.Dispose ();
+			var nsidentifiers = NSArray.FromStrings (identifiers);
+			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("deleteIdentifiers:"), nsidentifiers.Handle);
+			nsidentifiers.Dispose ();
 		}
 		// -(NSArray<FAMessage *> * _Nonnull)getAll;
 		public FAMessage[] All {
@@ -472,9 +472,9 @@ namespace CalriTix.iOSRawConnector{
 			if (identifiers == null)
 				throw new ArgumentNullException ("identifiers");
 			// The temporary NSArray is disposed only after markAsRead: returns.
-			var nsarray2 = NSArray.FromStrings (identifiers);
-			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("markAsRead:"), nsarray2.Handle);
-			nsarray2.Dispose ();
+			var nsidentifiers = NSArray.FromStrings (identifiers);
+			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("markAsRead:"), nsidentifiers.Handle);
+			nsidentifiers.Dispose ();
 		}
 		// -(void)markAsUnread:(NSArray<NSString *> * _Nonnull)identifiers;
 		[Export ("markAsUnread:")]
@@ -482,9 +482,9 @@ namespace CalriTix.iOSRawConnector{
 		{
 			if (identifiers == null)
 				throw new ArgumentNullException ("identifiers");
-			var nsarray2 = NSArray.FromStrings (identifiers);
-			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("markAsUnread:"), nsarray2.Handle);
-			nsarray2.Dispose ();
+			var nsidentifiers = NSArray.FromStrings (identifiers);
+			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("markAsUnread:"), nsidentifiers.Handle);
+			nsidentifiers.Dispose ();
 		}
 		// -(void)deleteIdentifiers:(NSArray<NSString *> * _Nonnull)identifiers;
 		[Export ("deleteIdentifiers:")]
@@ -492,11 +492,11 @@ namespace CalriTix.iOSRawConnector{
 		{
 			if (identifiers == null)
 				throw new ArgumentNullException ("identifiers");
-			var nsarray2 = NSArray.FromStrings (identifiers);
+			var nsidentifiers = NSArray.FromStrings (identifiers);
 			// Deletion is passed as one native call for all identifiers, and an empty array is
 			// still sent.
-			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("deleteIdentifiers:"), nsarray2.Handle);
-			nsarray2.Dispose ();
+			Messaging.void_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("deleteIdentifiers:"), nsidentifiers.Handle);
+			nsidentifiers.Dispose ();
 		}
 		// -(NSArray<FAMessage *> * _Nonnull)getAll;
 		public FAMessage[] All {

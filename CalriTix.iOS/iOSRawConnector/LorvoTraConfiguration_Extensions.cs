@@ -68,9 +68,9 @@ namespace CalriTix.iOSRawConnector
 			// CreateNative makes a temporary native string that is released straight after the
 			// send. The native side must copy or retain it if it keeps it. A null value is sent as
 			// a nil pointer.
-			var arg0 = NSString.CreateNative (value);
-			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setDataWalletDefaultPolicyPath:"), arg0);
-			NSString.ReleaseNative (arg0);
+			var nsvalue = NSString.CreateNative (value);
+			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setDataWalletDefaultPolicyPath:"), nsvalue);
+			NSString.ReleaseNative (nsvalue);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -111,9 +111,9 @@ namespace CalriTix.iOSRawConnector
 			// here pass null through as nil.
 			if (value == null)
 				throw new ArgumentNullException (nameof (value));
-			var arg0 = NSString.CreateNative (value);
-			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setApiKey:"), arg0);
-			NSString.ReleaseNative (arg0);
+			var nsvalue = NSString.CreateNative (value);
+			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setApiKey:"), nsvalue);
+			NSString.ReleaseNative (nsvalue);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -127,9 +127,9 @@ namespace CalriTix.iOSRawConnector
 		{
 			// Same temporary-string pattern as the other string setters: allocate, send, release
 			// in that order.
-			var arg0 = NSString.CreateNative (value);
-			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setAppGroup:"), arg0);
-			NSString.ReleaseNative (arg0);
+			var nsvalue = NSString.CreateNative (value);
+			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setAppGroup:"), nsvalue);
+			NSString.ReleaseNative (nsvalue);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -141,9 +141,9 @@ namespace CalriTix.iOSRawConnector
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static void SetKeychainGroupName(this ILorvoTraConfiguration This, string value)
 		{
-			var arg0 = NSString.CreateNative (value);
-			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setKeychainGroupName:"), arg0);
-			NSString.ReleaseNative (arg0);
+			var nsvalue = NSString.CreateNative (value);
+			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setKeychainGroupName:"), nsvalue);
+			NSString.ReleaseNative (nsvalue);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -181,9 +181,9 @@ namespace CalriTix.iOSRawConnector
 		{
 			// The temporary native string must outlive the send, so it is released only after the
 			// call returns.
-			var arg0 = NSString.CreateNative (value);
-			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setEnvironment:"), arg0);
-			NSString.ReleaseNative (arg0);
+			var nsvalue = NSString.CreateNative (value);
+			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setEnvironment:"), nsvalue);
+			NSString.ReleaseNative (nsvalue);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -195,9 +195,9 @@ namespace CalriTix.iOSRawConnector
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static void SetEnvironmentProtocol(this ILorvoTraConfiguration This, string value)
 		{
-			var arg0 = NSString.CreateNative (value);
-			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setEnvironmentProtocol:"), arg0);
-			NSString.ReleaseNative (arg0);
+			var nsvalue = NSString.CreateNative (value);
+			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setEnvironmentProtocol:"), nsvalue);
+			NSString.ReleaseNative (nsvalue);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -209,9 +209,9 @@ namespace CalriTix.iOSRawConnector
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static void SetEnvironmentDomain(this ILorvoTraConfiguration This, string value)
 		{
-			var arg0 = NSString.CreateNative (value);
-			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setEnvironmentDomain:"), arg0);
-			NSString.ReleaseNative (arg0);
+			var nsvalue = NSString.CreateNative (value);
+			Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("setEnvironmentDomain:"), nsvalue);
+			NSString.ReleaseNative (nsvalue);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]

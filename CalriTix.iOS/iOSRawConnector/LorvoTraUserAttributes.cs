@@ -26,27 +26,27 @@ namespace CalriTix.iOSRawConnector
             // The native string exists only for this call and is released right after the send. If
             // the native side stores the value, it must hold its own reference. The profile
             // setters have no null check, so a null argument reaches CreateNative unchecked.
-            var arg0 = NSString.CreateNative(firstName);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setFirstName:"), arg0);
+            var nsfirstName = NSString.CreateNative(firstName);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setFirstName:"), nsfirstName);
             // Must stay after the send. Moving it earlier would hand a freed string to the native
             // library.
-            NSString.ReleaseNative(arg0);
+            NSString.ReleaseNative(nsfirstName);
         }
         [Export("setLastName:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public void SetLastName (string lastName)
         {
-            var arg0 = NSString.CreateNative(lastName);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setLastName:"), arg0);
-            NSString.ReleaseNative(arg0);
+            var nslastName = NSString.CreateNative(lastName);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setLastName:"), nslastName);
+            NSString.ReleaseNative(nslastName);
         }
         [Export("setEmail:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public void SetEmail (string email)
         {
-            var arg0 = NSString.CreateNative(email);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setEmail:"), arg0);
-            NSString.ReleaseNative(arg0);
+            var nsemail = NSString.CreateNative(email);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setEmail:"), nsemail);
+            NSString.ReleaseNative(nsemail);
         }
         [Export("setDateOfBirth:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -68,33 +68,33 @@ namespace CalriTix.iOSRawConnector
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public void SetCountry (string country)
         {
-            var arg0 = NSString.CreateNative(country);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setCountry:"), arg0);
-            NSString.ReleaseNative(arg0);
+            var nscountry = NSString.CreateNative(country);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setCountry:"), nscountry);
+            NSString.ReleaseNative(nscountry);
         }
         [Export("setCity:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public void SetCity (string city)
         {
-            var arg0 = NSString.CreateNative(city);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setCity:"), arg0);
-            NSString.ReleaseNative(arg0);
+            var nscity = NSString.CreateNative(city);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setCity:"), nscity);
+            NSString.ReleaseNative(nscity);
         }
         [Export("setRegion:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public void SetRegion (string region)
         {
-            var arg0 = NSString.CreateNative(region);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setRegion:"), arg0);
-            NSString.ReleaseNative(arg0);
+            var nsregion = NSString.CreateNative(region);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setRegion:"), nsregion);
+            NSString.ReleaseNative(nsregion);
         }
         [Export("setProfilePictureUrl:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public void SetProfilePictureUrl (string profilePictureUrl)
         {
-            var arg0 = NSString.CreateNative(profilePictureUrl);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setProfilePictureUrl:"), arg0);
-            NSString.ReleaseNative(arg0);
+            var nsprofilePictureUrl = NSString.CreateNative(profilePictureUrl);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setProfilePictureUrl:"), nsprofilePictureUrl);
+            NSString.ReleaseNative(nsprofilePictureUrl);
         }
         [Export("setInteger:forKey:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -104,11 +104,11 @@ namespace CalriTix.iOSRawConnector
             // release.
             if (key == null)
                 throw new ArgumentNullException ("key");
-            var arg0 = NSString.CreateNative(key);
+            var nskey = NSString.CreateNative(key);
             // nint is 64 bits on 64-bit devices and 32 bits on 32-bit ones, so the accepted range
             // depends on the device. For example, 3000000000 fits only in the 64-bit case.
-            ApiDefinition.Messaging.void_objc_msgSend_nint_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setInteger:forKey:"), integerValue, arg0);
-            NSString.ReleaseNative(arg0);
+            ApiDefinition.Messaging.void_objc_msgSend_nint_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setInteger:forKey:"), integerValue, nskey);
+            NSString.ReleaseNative(nskey);
         }
         [Export("setDouble:forKey:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -116,27 +116,27 @@ namespace CalriTix.iOSRawConnector
         {
             if (key == null)
                 throw new ArgumentNullException ("key");
-            var arg0 = NSString.CreateNative(key);
-            ApiDefinition.Messaging.void_objc_msgSend_Double_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setDouble:forKey:"), doubleValue, arg0);
-            NSString.ReleaseNative(arg0);
+            var nskey = NSString.CreateNative(key);
+            ApiDefinition.Messaging.void_objc_msgSend_Double_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setDouble:forKey:"), doubleValue, nskey);
+            NSString.ReleaseNative(nskey);
         }
         [Export("setString:forKey:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         public void SetString (string @string, string key)
         {
             // Both arguments are checked before either native string exists. Checking key after
-            // creating arg0 would leave arg0 unreleased when key is null.
+            // creating nsstring would leave nsstring unreleased when key is null.
             if (@string == null)
                 throw new ArgumentNullException ("@string");
             if (key == null)
                 throw new ArgumentNullException ("key");
-            var arg0 = NSString.CreateNative(@string);
-            var arg1 = NSString.CreateNative(key);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setString:forKey:"), arg0, arg1);
+            var nsstring = NSString.CreateNative(@string);
+            var nskey = NSString.CreateNative(key);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setString:forKey:"), nsstring, nskey);
             // Both strings stay alive through the send and are released only after it returns. The
             // order of the two releases does not matter.
-            NSString.ReleaseNative(arg0);
-            NSString.ReleaseNative(arg1);
+            NSString.ReleaseNative(nsstring);
+            NSString.ReleaseNative(nskey);
         }
         [Export("setBoolean:forKey:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -144,9 +144,9 @@ namespace CalriTix.iOSRawConnector
         {
             if (key == null)
                 throw new ArgumentNullException ("key");
-            var arg0 = NSString.CreateNative(key);
-            ApiDefinition.Messaging.void_objc_msgSend_bool_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setBoolean:forKey:"), boolean, arg0);
-            NSString.ReleaseNative(arg0);
+            var nskey = NSString.CreateNative(key);
+            ApiDefinition.Messaging.void_objc_msgSend_bool_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setBoolean:forKey:"), boolean, nskey);
+            NSString.ReleaseNative(nskey);
         }
         [Export("setDate:forKey:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -156,11 +156,11 @@ namespace CalriTix.iOSRawConnector
                 throw new ArgumentNullException ("date");
             if (key == null)
                 throw new ArgumentNullException ("key");
-            var arg0 = NSString.CreateNative(key);
+            var nskey = NSString.CreateNative(key);
             // The date handle stays owned by its managed NSDate. Only the key string created here
             // is released.
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setDate:forKey:"), date.Handle, arg0);
-            NSString.ReleaseNative(arg0);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setDate:forKey:"), date.Handle, nskey);
+            NSString.ReleaseNative(nskey);
         }
         [Export("setDateTime:forKey:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -170,9 +170,9 @@ namespace CalriTix.iOSRawConnector
                 throw new ArgumentNullException ("dateTime");
             if (key == null)
                 throw new ArgumentNullException ("key");
-            var arg0 = NSString.CreateNative(key);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setDateTime:forKey:"), dateTime.Handle, arg0);
-            NSString.ReleaseNative(arg0);
+            var nskey = NSString.CreateNative(key);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("setDateTime:forKey:"), dateTime.Handle, nskey);
+            NSString.ReleaseNative(nskey);
         }
         [Export("clear:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -180,9 +180,9 @@ namespace CalriTix.iOSRawConnector
         {
             if (key == null)
                 throw new ArgumentNullException ("key");
-            var arg0 = NSString.CreateNative(key);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("clear:"), arg0);
-            NSString.ReleaseNative(arg0);
+            var nskey = NSString.CreateNative(key);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("clear:"), nskey);
+            NSString.ReleaseNative(nskey);
         }
         [Export("add:toSet:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -192,10 +192,10 @@ namespace CalriTix.iOSRawConnector
                 throw new ArgumentNullException ("values");
             if (key == null)
                 throw new ArgumentNullException ("key");
-            var arg0 = NSString.CreateNative(key);
+            var nskey = NSString.CreateNative(key);
             // The set is passed by handle as is. An empty set is not rejected on this side.
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("add:toSet:"), values.Handle, arg0);
-            NSString.ReleaseNative(arg0);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("add:toSet:"), values.Handle, nskey);
+            NSString.ReleaseNative(nskey);
         }
         /// <summary>
         /// The selector text must match the native method name exactly, here "remove:toSet:". A
@@ -209,9 +209,9 @@ namespace CalriTix.iOSRawConnector
                 throw new ArgumentNullException ("values");
             if (key == null)
                 throw new ArgumentNullException ("key");
-            var arg0 = NSString.CreateNative(key);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("remove:toSet:"), values.Handle, arg0);
-            NSString.ReleaseNative(arg0);
+            var nskey = NSString.CreateNative(key);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("remove:toSet:"), values.Handle, nskey);
+            NSString.ReleaseNative(nskey);
         }
         [Export("clearSet:")]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -219,9 +219,9 @@ namespace CalriTix.iOSRawConnector
         {
             if (key == null)
                 throw new ArgumentNullException ("key");
-            var arg0 = NSString.CreateNative(key);
-            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("clearSet:"), arg0);
-            NSString.ReleaseNative(arg0);
+            var nskey = NSString.CreateNative(key);
+            ApiDefinition.Messaging.void_objc_msgSend_IntPtr(this.Handle, ObjCRuntime.Selector.GetHandle("clearSet:"), nskey);
+            NSString.ReleaseNative(nskey);
         }
     }
 
