@@ -482,7 +482,7 @@ namespace CalriTix
                     if (c.onConsoleLog != null)
                     {
                         // The native log level is cast by number to Severity, so only values
-                        // matching the flag bits below map to named members.
+                        // matching Severity's flag bits map to named members.
                         c.onConsoleLog(message, (LorvoTra.Severity)logLevel, tags);
                     }
                 };
@@ -581,7 +581,7 @@ namespace CalriTix
             {
                 // The native identifier enum is used as is, so no values need aligning.
                 this.identifier = customInfo.ButtonIdentifier;
-                this.url = (Uri)customInfo.Url;
+                this.url = customInfo.Url;
                 if (customInfo.Parameters != null)
                 {
                     IDictionary p = new Dictionary<string, string>();

@@ -42,8 +42,7 @@ namespace CalriTix.iOSRawConnector
 		{
 			// The native getter returns a block pointer. It is wrapped in a managed delegate whose
 			// invocation calls back into the native block.
-			IntPtr ptr = Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("onDataWalletPolicyChange"));
-			return Trampolines.NIDAction.Create (ptr);
+			return Trampolines.NIDAction.Create (Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("onDataWalletPolicyChange")));
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -141,40 +140,35 @@ namespace CalriTix.iOSRawConnector
 		{
 			// Same block-to-delegate wrapping as the data-wallet callback; the handler signature
 			// is fixed by the trampoline type.
-			IntPtr ptr = Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("onNotificationTapped"));
-			return Trampolines.NIDLorvoTraNotificationTappedHandlerBlock.Create (ptr);
+			return Trampolines.NIDLorvoTraNotificationTappedHandlerBlock.Create (Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("onNotificationTapped")));
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[return: ObjCRuntime.DelegateProxy(typeof (Trampolines.SDLorvoTraNotificationReceivedHandlerBlock))]
 		public static LorvoTraNotificationReceivedHandlerBlock GetonNotificationReceived(this ILorvoTraImmutableConfiguration This)
 		{
-			IntPtr ptr = Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("onNotificationReceived"));
-			return Trampolines.NIDLorvoTraNotificationReceivedHandlerBlock.Create (ptr);
+			return Trampolines.NIDLorvoTraNotificationReceivedHandlerBlock.Create (Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("onNotificationReceived")));
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[return: ObjCRuntime.DelegateProxy(typeof (Trampolines.SDLorvoTraNativeInAppButtonTappedHandlerBlock))]
 		public static LorvoTraNativeInAppButtonTappedHandlerBlock GetOnNativeInAppButtonTapped(this ILorvoTraImmutableConfiguration This)
 		{
-			IntPtr ptr = Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("onNativeInAppButtonTapped"));
-			return Trampolines.NIDLorvoTraNativeInAppButtonTappedHandlerBlock.Create (ptr);
+			return Trampolines.NIDLorvoTraNativeInAppButtonTappedHandlerBlock.Create (Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("onNativeInAppButtonTapped")));
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[return: ObjCRuntime.DelegateProxy(typeof (Trampolines.SDLorvoTraOnConsoleLog))]
 		public static LorvoTraOnConsoleLog GetOnConsoleLog(this ILorvoTraImmutableConfiguration This)
 		{
-			IntPtr ptr = Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("onConsoleLog"));
-			return Trampolines.NIDLorvoTraOnConsoleLog.Create (ptr);
+			return Trampolines.NIDLorvoTraOnConsoleLog.Create (Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("onConsoleLog")));
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[return: ObjCRuntime.DelegateProxy(typeof (Trampolines.SDLorvoTraShouldOpenURLHandlerBlock))]
 		public static LorvoTraShouldOpenURLHandlerBlock GetShouldOpenURL(this ILorvoTraImmutableConfiguration This)
 		{
-			IntPtr ptr = Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("shouldOpenURL"));
-			return Trampolines.NIDLorvoTraShouldOpenURLHandlerBlock.Create (ptr);
+			return Trampolines.NIDLorvoTraShouldOpenURLHandlerBlock.Create (Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("shouldOpenURL")));
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]

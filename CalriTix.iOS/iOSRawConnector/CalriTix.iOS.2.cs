@@ -33,7 +33,7 @@ namespace CalriTix.iOSRawConnector
         [Export ("init")]
         public LorvoTraImmutableConfiguration () : base (NSObjectFlag.Empty)
         {
-            // IsDirectBinding is true only when the runtime type is this binding class itself. A
+            // IsDirectBinding is true only when the runtime type is defined in this assembly. A
             // managed subclass from another assembly gets false, so getters go through
             // objc_msgSendSuper to reach the native implementation. Sending to Handle would
             // dispatch back into the managed override and recurse.

@@ -217,17 +217,16 @@ namespace CalriTix.iOSRawConnector
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static LorvoTraAPIMode GetApiMode(this ILorvoTraConfiguration This)
 		{
-			// The native property is a 32-bit unsigned value. It is widened to ulong before the
-			// enum cast, so every native value maps to an enum value, even one with no named
-			// member.
-			return (LorvoTraAPIMode) (ulong) Messaging.UInt32_objc_msgSend (This.Handle, Selector.GetHandle ("apiMode"));
+			// The native property is a 32-bit unsigned value, as is the enum, so every native
+			// value maps to an enum value, even one with no named member.
+			return (LorvoTraAPIMode) Messaging.UInt32_objc_msgSend (This.Handle, Selector.GetHandle ("apiMode"));
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static void SetApiMode(this ILorvoTraConfiguration This, LorvoTraAPIMode value)
 		{
-			// The cast to uint keeps only the low 32 bits. Values from 0 to 4294967295 round-trip
-			// through the getter unchanged.
+			// The cast passes the enum's numeric value unchanged, and it round-trips through the
+			// getter.
 			Messaging.void_objc_msgSend_UInt32 (This.Handle, Selector.GetHandle ("setApiMode:"), (uint) value);
 		}
 
