@@ -8,7 +8,7 @@ using UserNotifications;
 namespace CalriTix.iOSRawConnector
 {
 	/// <summary>
-	/// Generated form of the LorvoTra definition in CalriTix.iOS.cs, holding the members the facade
+	/// Generated form of the LorvoTra definition in LorvoTra.cs, holding the members the facade
 	/// calls. Every member is a class method, so each message goes to class_ptr, never to an
 	/// instance. Arguments not marked NullAllowed in the definition are rejected when null.
 	/// </summary>
