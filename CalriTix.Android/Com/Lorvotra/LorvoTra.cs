@@ -212,8 +212,8 @@ namespace Com.Lorvotra
 			const string __id = "displaySDKValidatorDialog.(Landroid/app/Activity;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// Handle is read as a raw pointer here. Nothing at this point stops the managed
-				// peer from being collected.
+				// Handle is read as a raw pointer here; the KeepAlive below keeps the managed peer
+				// alive until Java returns.
 				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((Java.Lang.Object) activity).Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
@@ -253,8 +253,8 @@ namespace Com.Lorvotra
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
-				// Configuration is a class, so its Handle is read directly without the cast used
-				// for context.
+				// Configuration's Handle is read directly; both arguments derive from
+				// Java.Lang.Object.
 				__args [1] = new JniArgumentValue ((configuration == null) ? IntPtr.Zero : configuration.Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
@@ -1767,8 +1767,8 @@ namespace Com.Lorvotra
 				var __this = Java.Lang.Object.GetObject<Configuration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				var message = JNIEnv.GetString (native_message, JniHandleOwnership.DoNotTransfer);
 				var severity = Java.Lang.Object.GetObject<Severity> (native_severity, JniHandleOwnership.DoNotTransfer);
-				// GetArray copies the Java array into a new managed array. Changes the override
-				// makes touch only this copy.
+				// GetArray copies the Java array into a new managed array; the override works on
+				// this copy, which is copied back below.
 				var tags = (string[]) JNIEnv.GetArray (native_tags, JniHandleOwnership.DoNotTransfer, typeof (string));
 				__this.OnConsoleLog (message, severity, tags);
 				// Any element changes the override made are copied back into the Java array, so

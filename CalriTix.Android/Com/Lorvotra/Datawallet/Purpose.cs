@@ -86,8 +86,8 @@ namespace Com.Lorvotra.Datawallet
 			[global::Android.Runtime.Register ("getDataCategories", "()Ljava/util/List;", "GetGetDataCategoriesHandler")]
 			get {
 				// The id is "name.signature" and must match the signature in the Register
-				// attribute. Java has several overloads with the same name, and only the signature
-				// tells them apart.
+				// attribute. Where Java has overloads of one name, only the signature tells them
+				// apart.
 				const string __id = "getDataCategories.()Ljava/util/List;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// TransferLocalRef gives ownership of the returned local reference to the wrapper,

@@ -109,7 +109,7 @@ namespace ME.Leolin.Shortcutbadger
         }
 
         /// <summary>
-        /// The signature ends in "I", so the count is passed as a primitive int and can never be
+        /// The last parameter in the signature is "I", so the count is passed as a primitive int and can never be
         /// null, unlike the Integer values of IBadgeAPI.
         /// </summary>
         [Register("executeBadge", "(Landroid/content/Context;Landroid/content/ComponentName;I)V", "GetExecuteBadge_Landroid_content_Context_Landroid_content_ComponentName_IHandler:ME.Leolin.Shortcutbadger.IBadgerInvoker, CalriTix.Android.Binding")]
