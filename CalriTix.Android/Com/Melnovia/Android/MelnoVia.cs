@@ -178,7 +178,7 @@ namespace Com.Melnovia.Android
 
         /// <summary>
         /// <para>Logs an error event with
-        /// <c>java.uti.String</c> parameter, which will be sent later to
+        /// <c>java.lang.String</c> parameter, which will be sent later to
         /// <c>LorvoTra</c> server You will be able to
         /// visualize it in <c>LorvoTra</c> Console and setup Notification if
         /// you think this event is critical</para>
@@ -208,7 +208,7 @@ namespace Com.Melnovia.Android
 
         /// <summary>
         /// <para>Logs an error event with
-        /// <c>java.uti.String</c> parameter, which will be sent later to
+        /// <c>java.lang.String</c> parameter, which will be sent later to
         /// <c>LorvoTra</c> server You will be able to
         /// visualize it in <c>LorvoTra</c> Console and setup Notification if
         /// you think this event is critical</para>
@@ -242,7 +242,7 @@ namespace Com.Melnovia.Android
 
         /// <summary>
         /// <para>Logs an error event with
-        /// <c>Java.util.Map</c> Map parameter, which will be sent later to
+        /// <c>java.util.Map</c> Map parameter, which will be sent later to
         /// <c>LorvoTra</c> server You will be able to
         /// visualize it in <c>LorvoTra</c> Console and setup Notification if
         /// you think this event is critical</para>
@@ -275,7 +275,7 @@ namespace Com.Melnovia.Android
         }
 
         /// <summary>
-        /// <para>Logs an event with <c>java.uti.String</c> parameter, which will
+        /// <para>Logs an event with <c>java.lang.String</c> parameter, which will
         /// be sent later to <c>LorvoTra</c> server You will be able to
         /// visualize it in <c>LorvoTra</c> Console</para>
         /// </summary>
@@ -301,7 +301,7 @@ namespace Com.Melnovia.Android
         }
 
         /// <summary>
-        /// <para>Logs an event with <c>java.uti.String</c> parameter, which will
+        /// <para>Logs an event with <c>java.lang.String</c> parameter, which will
         /// be sent later to <c>LorvoTra</c> server You will be able to
         /// visualize it in <c>LorvoTra</c> Console</para>
         /// </summary>
@@ -328,7 +328,7 @@ namespace Com.Melnovia.Android
         }
 
         /// <summary>
-        /// <para>Logs an event with <c>Java.util.Map</c> Map parameter, which will
+        /// <para>Logs an event with <c>java.util.Map</c> Map parameter, which will
         /// be sent later to <c>LorvoTra</c> server You will be able to
         /// visualize it in <c>LorvoTra</c> Console</para>
         /// </summary>

@@ -577,11 +577,11 @@ namespace Com.Melnovia.Android.Internal.Activities {
 				// The setter makes a temporary local reference to pass to SetValue. The Java field
 				// keeps its own reference to the object, so the temporary one is deleted right
 				// after.
-				IntPtr __dest = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__dest));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__dest);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

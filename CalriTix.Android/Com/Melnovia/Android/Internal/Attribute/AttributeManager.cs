@@ -312,7 +312,7 @@ namespace Com.Melnovia.Android.Internal.Attribute {
         {
             const string __id = "empty.(Ljava/lang/String;)Z";
             // This has the same single-string shape as Delete, and the Java method is selected by
-            // the empty signature in the id.
+            // the name empty in the id.
             IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];

@@ -511,8 +511,7 @@ namespace Com.Melnovia.Android.Internal.Attribute {
 			[global::Android.Runtime.Register ("hasActionType", "()Z", "GetHasActionTypeHandler")]
 			get {
 				// A boolean result carries no reference, so there is nothing to release.
-				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasActionType.()Z", this, null);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasActionType.()Z", this, null);
 			}
 		}
 
@@ -536,8 +535,7 @@ namespace Com.Melnovia.Android.Internal.Attribute {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.attribute']/class[@name='FAAttribute']/method[@name='isSet' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isSet", "()Z", "GetIsSetHandler")]
 			get {
-				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSet.()Z", this, null);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSet.()Z", this, null);
 			}
 		}
 

@@ -592,8 +592,7 @@ namespace Com.Melnovia.Android.Internal.Inbox
             get
             {
                 // Primitive result, so there is no local reference to release.
-                bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod("isInApp.()Z", this, null);
-                return __ret;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod("isInApp.()Z", this, null);
             }
 
             // The Java getter is isInApp while the setter is setIsInApp. Both names must stay
@@ -657,8 +656,7 @@ namespace Com.Melnovia.Android.Internal.Inbox
             get
             {
                 // Primitive result. The Java boolean maps directly to bool.
-                bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod("isNotificationDismissed.()Z", this, null);
-                return __ret;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod("isNotificationDismissed.()Z", this, null);
             }
 
             [Register("setIsNotificationDismissed", "(Z)V", "GetSetIsNotificationDismissed_ZHandler")]
@@ -720,8 +718,7 @@ namespace Com.Melnovia.Android.Internal.Inbox
             get
             {
                 // Primitive result, with no reference to manage.
-                bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod("isPush.()Z", this, null);
-                return __ret;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod("isPush.()Z", this, null);
             }
 
             [Register("setIsPush", "(Z)V", "GetSetIsPush_ZHandler")]
@@ -782,8 +779,7 @@ namespace Com.Melnovia.Android.Internal.Inbox
             get
             {
                 // Primitive result, with no reference to manage.
-                bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod("isRead.()Z", this, null);
-                return __ret;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod("isRead.()Z", this, null);
             }
 
             [Register("setIsRead", "(Z)V", "GetSetIsRead_ZHandler")]
@@ -844,8 +840,7 @@ namespace Com.Melnovia.Android.Internal.Inbox
             get
             {
                 // Primitive result, with no reference to manage.
-                bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod("isSilentPush.()Z", this, null);
-                return __ret;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod("isSilentPush.()Z", this, null);
             }
 
             [Register("setIsSilentPush", "(Z)V", "GetSetIsSilentPush_ZHandler")]
@@ -1054,8 +1049,7 @@ namespace Com.Melnovia.Android.Internal.Inbox
             {
                 // Java int is 32 bits like C# int, so every value, including negatives and zero,
                 // passes unchanged.
-                int __ret = _members.InstanceMethods.InvokeVirtualInt32Method("getNotificationId.()I", this, null);
-                return __ret;
+                return _members.InstanceMethods.InvokeVirtualInt32Method("getNotificationId.()I", this, null);
             }
 
             [Register("setNotificationId", "(I)V", "GetSetNotificationId_IHandler")]
@@ -1702,7 +1696,7 @@ namespace Com.Melnovia.Android.Internal.Inbox
         /// <summary>
         /// Every JNI lookup in this class goes through this one shared instance. It resolves the
         /// Java class from the path given here, so the path must match the Java class exactly. The
-        /// "name.signature" strings used below are resolved against that class, so a rename or
+        /// "name.signature" strings used above are resolved against that class, so a rename or
         /// signature change on the Java side fails only at run time, when the member is first used.
         /// </summary>
         private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/melnovia/android/internal/inbox/FollowMessage", typeof(FollowMessage));
