@@ -628,11 +628,11 @@ namespace Com.Melnovia.Android.Internal
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='Configuration']/method[@name='saveRequestDelay' and count(parameter)=1 and parameter[1][@type='long']]"
 		[global::Android.Runtime.Register("saveRequestDelay", "(J)V", "")]
-		public static unsafe void SaveRequestDelay(long delai)
+		public static unsafe void SaveRequestDelay(long delay)
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// The value crosses as a 64-bit Java long, so any long reaches Java without narrowing.
-			__args [0] = new JniArgumentValue (delai);
+			__args [0] = new JniArgumentValue (delay);
 			_members.StaticMethods.InvokeVoidMethod("saveRequestDelay.(J)V", __args);
 		}
 

@@ -66,7 +66,7 @@ namespace Com.Melnovia.Android.Internal.Logger {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) cursor) == null ? IntPtr.Zero : ((global::Java.Lang.Object) cursor).Handle);
+				__args [0] = new JniArgumentValue (cursor == null ? IntPtr.Zero : ((global::Java.Lang.Object) cursor).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/database/Cursor;)V", ((object) this).GetType (), __args);
 				// The handle must be set between Start and Finish so the Java constructor runs
 				// against an object already bound to this wrapper. Reordering these calls breaks
@@ -87,7 +87,7 @@ namespace Com.Melnovia.Android.Internal.Logger {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) p) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p).Handle);
+				__args [0] = new JniArgumentValue (p == null ? IntPtr.Zero : ((global::Java.Lang.Object) p).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
@@ -389,7 +389,7 @@ namespace Com.Melnovia.Android.Internal.Logger {
 			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) dest) == null ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [0] = new JniArgumentValue (dest == null ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
 				// ParcelableWriteFlags crosses JNI as its underlying int value, which is the type
 				// the Java signature declares.
 				__args [1] = new JniArgumentValue ((int) flags);

@@ -310,7 +310,7 @@ namespace Com.Melnovia.Android.Internal.Logger {
 				// The cursor is passed through the interface by casting it to Java.Lang.Object.
 				// This means any ICursor passed in must be a Java-backed object, or the cast
 				// throws. A null cursor is sent as a null reference.
-				__args [0] = new JniArgumentValue ((cursor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) (object) cursor).Handle);
+				__args [0] = new JniArgumentValue ((cursor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cursor).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// The returned Log takes ownership of the local reference. A null result from Java
 				// gives a null Log.

@@ -109,10 +109,10 @@ namespace Com.Melnovia.Android.Internal.Logger {
 			// StartCreateInstance runs before SetHandle so the managed object owns a live
 			// reference before the Java constructor's body runs; FinishCreateInstance then invokes
 			// that constructor with no arguments, matching the "()V" signature.
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// TransferLocalRef hands the local JNI reference to this object, which converts it to
 			// a global one and releases the local one; the caller must not delete it afterwards.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 	}

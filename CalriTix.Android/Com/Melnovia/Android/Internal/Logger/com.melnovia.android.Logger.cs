@@ -112,7 +112,7 @@ namespace Com.Melnovia.Android.Internal.Logger
         public virtual unsafe bool HandleMessage(global::Android.OS.Message p0)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-            __args[0] = new JniArgumentValue(((global::Java.Lang.Object)(p0)) == null ? IntPtr.Zero : ((global::Java.Lang.Object)(p0)).Handle);
+            __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
             bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod("handleMessage.(Landroid/os/Message;)Z", this, __args);
             return __ret;
         }
@@ -131,7 +131,7 @@ namespace Com.Melnovia.Android.Internal.Logger
             global::Com.Melnovia.Android.Internal.Logger.LogWorkerQueue __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Logger.LogWorkerQueue>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The reference is taken as an interface. A Java Runnable with no managed peer
             // therefore still arrives as an IRunnable.
-            global::Java.Lang.IRunnable p0 = (global::Java.Lang.IRunnable)global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
+            global::Java.Lang.IRunnable p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.PostRunnableOnQueue(p0);
         }
 #pragma warning restore 0169
@@ -141,7 +141,7 @@ namespace Com.Melnovia.Android.Internal.Logger
         public virtual unsafe void PostRunnableOnQueue(global::Java.Lang.IRunnable p0)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-            __args[0] = new JniArgumentValue(((global::Java.Lang.Object)p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+            __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod("postRunnableOnQueue.(Ljava/lang/Runnable;)V", this, __args);
         }
 
@@ -167,7 +167,7 @@ namespace Com.Melnovia.Android.Internal.Logger
         protected virtual unsafe void ProcessLog(global::Com.Melnovia.Android.Internal.Logger.Log p0)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-            __args[0] = new JniArgumentValue(((global::Java.Lang.Object)p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+            __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod("processLog.(Lcom/melnovia/android/internal/logger/Log;)V", this, __args);
         }
 
@@ -193,7 +193,7 @@ namespace Com.Melnovia.Android.Internal.Logger
         public virtual unsafe void ProcessLogInBackground(global::Com.Melnovia.Android.Internal.Logger.Log p0)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-            __args[0] = new JniArgumentValue(((global::Java.Lang.Object)p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+            __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod("processLogInBackground.(Lcom/melnovia/android/internal/logger/Log;)V", this, __args);
         }
 
@@ -219,7 +219,7 @@ namespace Com.Melnovia.Android.Internal.Logger
         protected virtual unsafe void TriggerOnLog(global::Com.Melnovia.Android.Internal.Logger.Log p0)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-            __args[0] = new JniArgumentValue(((global::Java.Lang.Object)p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+            __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod("triggerOnLog.(Lcom/melnovia/android/internal/logger/Log;)V", this, __args);
         }
 

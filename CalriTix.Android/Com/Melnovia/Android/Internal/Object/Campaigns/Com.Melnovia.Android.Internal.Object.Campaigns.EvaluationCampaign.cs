@@ -64,10 +64,10 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference native__ret = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 			// The handle is set before the Java constructor finishes, so constructor callbacks
 			// reach this peer.
-			SetHandle (native__ret.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -83,8 +83,8 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			global::Java.Interop.JniObjectReference native__ret = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", this.GetType (), __args);
-			SetHandle (native__ret.Handle, JniHandleOwnership.TransferLocalRef);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", this.GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
 		}
 

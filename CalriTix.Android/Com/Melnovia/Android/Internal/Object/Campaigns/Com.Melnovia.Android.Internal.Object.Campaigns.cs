@@ -123,10 +123,10 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 
 			// Passing GetType() rather than the bound type means a managed subclass gets its own
 			// generated Java class instantiated.
-			global::Java.Interop.JniObjectReference native__ret = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 			// The handle must be set before FinishCreateInstance runs the Java constructor.
 			// Otherwise callbacks made during construction could not find this managed peer.
-			SetHandle (native__ret.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -143,8 +143,8 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			global::Java.Interop.JniObjectReference native__ret = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", this.GetType (), __args);
-			SetHandle (native__ret.Handle, JniHandleOwnership.TransferLocalRef);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", this.GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
 		}
 

@@ -80,16 +80,16 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 
             // Both strings become JNI local references that stay valid until the constructor call
             // returns; the finally block releases them.
-            IntPtr local_identifier = JNIEnv.NewString (identifier);
-            IntPtr local_zipURL = JNIEnv.NewString (zipURL);
+            IntPtr native_identifier = JNIEnv.NewString (identifier);
+            IntPtr native_zipURL = JNIEnv.NewString (zipURL);
             try {
                 // Slots must follow the JNI signature order: identifier, type, content, zipURL.
                 JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-                __args [0] = new JniArgumentValue (local_identifier);
+                __args [0] = new JniArgumentValue (native_identifier);
                 // A null managed argument is passed to the Java constructor as Java null.
                 __args [1] = new JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
                 __args [2] = new JniArgumentValue ((content == null) ? IntPtr.Zero : ((global::Java.Lang.Object) content).Handle);
-                __args [3] = new JniArgumentValue (local_zipURL);
+                __args [3] = new JniArgumentValue (native_zipURL);
                 var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lcom/melnovia/android/internal/object/campaigns/Campaign$CampaignType;Lorg/json/JSONObject;Ljava/lang/String;)V", GetType (), __args);
                 // The handle is attached between start and finish, so the Java object is already
                 // bound to this instance when FinishCreateInstance runs its constructor, which may
@@ -100,8 +100,8 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
                 // Runs even when construction throws, so the string references are always
                 // released. The KeepAlive calls stop type and content from being collected while
                 // their handles are in use.
-                JNIEnv.DeleteLocalRef (local_identifier);
-                JNIEnv.DeleteLocalRef (local_zipURL);
+                JNIEnv.DeleteLocalRef (native_identifier);
+                JNIEnv.DeleteLocalRef (native_zipURL);
                 GC.KeepAlive (type);
                 GC.KeepAlive (content);
             }

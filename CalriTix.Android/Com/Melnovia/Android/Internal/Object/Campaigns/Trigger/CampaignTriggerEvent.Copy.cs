@@ -63,11 +63,11 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns.Trigger
 
             // Passing GetType() rather than the bound class gives a managed subclass its own Java
             // peer class, so that Java calls to its overridden members reach the subclass.
-            JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+            JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
             // The handle must be set before FinishCreateInstance runs the Java constructor,
             // because that constructor may call an overridden virtual method that has to find this
             // managed peer. TransferLocalRef makes the local reference one that this object owns.
-            SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 

@@ -73,11 +73,11 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns.Trigger
 			// The runtime type is passed rather than this class, so a managed subclass gets a Java
 			// instance of its own generated peer class and its overrides can be called back from
 			// Java.
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			// The handle has to be set between start and finish. FinishCreateInstance runs the
 			// Java constructor against this object, and TransferLocalRef lets the wrapper take
 			// ownership of the local reference so it is released once it has been promoted.
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -68,11 +68,11 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns.Trigger {
 			const string __id = "()V";
 			// Passing the runtime type lets a managed subclass create its own Java wrapper class
 			// instead of the base Java class.
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 			// The handle must be set before FinishCreateInstance runs the Java constructor, so
 			// that callbacks the constructor makes into overridden members find this object.
 			// TransferLocalRef makes this wrapper own the new reference and release the local one.
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
