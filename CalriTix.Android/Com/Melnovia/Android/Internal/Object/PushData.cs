@@ -1,91 +1,75 @@
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Melnovia.Android.Internal.Object
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']"
-	[global::Android.Runtime.Register("com/melnovia/android/internal/object/PushData", DoNotGenerateAcw=true)]
-	public class PushData : global::Java.Lang.Object, global::Com.Melnovia.Android.Internal.Inbox.IFollowPushAdapter
-	{
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/field[@name='SOUND_DEFAULT_VALUE']"
-		[Register ("SOUND_DEFAULT_VALUE")]
-		public const string SoundDefaultValue = (string) "default";
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']"
+	[global::Android.Runtime.Register ("com/melnovia/android/internal/object/PushData", DoNotGenerateAcw=true)]
+	public class PushData : global::Java.Lang.Object, global::Com.Melnovia.Android.Internal.Inbox.IFollowPushAdapter {
+
 
 		/// <summary>
-		/// Every call in this class goes through these members, which look up Java methods by the
-		/// "name.signature" strings below. This type name must match the registered Java class
-		/// exactly, or the first call fails at run time rather than at compile time.
+		/// Both this and ThresholdClass return the same peer class handle, which stays valid for
+		/// the life of _members.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/melnovia/android/internal/object/PushData", typeof (PushData));
-
-		/// <summary>
-		/// This is the JNI handle of the Java class, resolved through _members.
-		/// </summary>
-		internal static new IntPtr class_ref {
+		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
 		}
 
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
 		}
 
-		/// <summary>
-		/// The invoke helpers compare the running instance against this class and type. For a
-		/// managed subclass they call the Java method non-virtually, so a subclass override that
-		/// calls base does not loop back through its own n_ callback.
-		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
+			// This is the Java class used for those non-virtual calls. It always comes from the
+			// same peer type as class_ref.
+			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
-		/// <summary>
-		/// This must name this exact type. Returning a subclass type would make calls made from
-		/// this class dispatch virtually again.
-		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			get { return typeof (PushData); }
+			// Instance calls compare the runtime type against this type. If a managed subclass
+			// overrides a member, the base call goes to the Java method non-virtually. Dispatching
+			// virtually would route back into the managed override and recurse without end.
+			get { return _members.ManagedPeerType; }
 		}
 
 		/// <summary>
-		/// The runtime calls this to wrap a Java object that already exists. transfer says whether
-		/// this wrapper takes over the handle.
+		/// The runtime uses this to wrap an existing Java object. The transfer value decides
+		/// whether the wrapper takes over, copies or leaves alone the JNI reference it is given.
 		/// </summary>
 		protected PushData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
-		/// <summary>
-		/// The delegate is cached so native registration reuses one delegate. The null check is not
-		/// locked, so concurrent first calls can each create one.
-		/// </summary>
 		static Delegate cb_getAttachment;
 #pragma warning disable 0169
 		/// <summary>
-		/// This handler is named in the Register attribute of Attachment and is found by
-		/// reflection, which is why warning 0169 is disabled around it. Renaming it breaks
-		/// registration.
+		/// The Register attribute finds this handler by name, so renaming it breaks overriding from
+		/// Java. The delegate is created once on first use and then reused.
 		/// </summary>
 		static Delegate GetGetAttachmentHandler ()
 		{
 			if (cb_getAttachment == null)
-				cb_getAttachment = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAttachment);
+				cb_getAttachment = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAttachment);
 			return cb_getAttachment;
 		}
 
 		static IntPtr n_GetAttachment (IntPtr jnienv, IntPtr native__this)
 		{
-			// DoNotTransfer is used because the Java caller still owns native__this, so the
-			// wrapper must not release it.
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The managed property is called here, so an override in a managed subclass also
-			// answers Java callers. NewString returns a fresh local reference that Java receives
-			// as the result.
-			return JNIEnv.NewString (__this.Attachment);
+			// This is reached from Java only when a managed subclass overrides the property.
+			// DoNotTransfer leaves native__this owned by Java. NewString hands Java a fresh local
+			// reference and yields a null reference for a null string.
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Attachment);
 		}
 #pragma warning restore 0169
 
@@ -93,16 +77,10 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='getAttachment' and count(parameter)=0]"
 			[Register ("getAttachment", "()Ljava/lang/String;", "GetGetAttachmentHandler")]
 			get {
-				// The id is the method name plus its JNI signature. Both must match the Java
-				// method, since the lookup is by string at run time and a mismatch only shows up
-				// when the getter is first called.
-				const string __id = "getAttachment.()Ljava/lang/String;";
-				try {
-					// TransferLocalRef lets GetString copy the text and then delete the returned
-					// local reference. A null Java string comes back as null.
-					return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// GetString frees the returned local reference after copying it, so a Java null
+				// becomes a null string. Each read crosses JNI again and gives a new managed
+				// string.
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAttachment.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -111,14 +89,13 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetGetBadgeDeltaHandler ()
 		{
 			if (cb_getBadgeDelta == null)
-				cb_getBadgeDelta = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetBadgeDelta);
+				cb_getBadgeDelta = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetBadgeDelta);
 			return cb_getBadgeDelta;
 		}
 
 		static int n_GetBadgeDelta (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.BadgeDelta;
+			return global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).BadgeDelta;
 		}
 #pragma warning restore 0169
 
@@ -126,13 +103,9 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='getBadgeDelta' and count(parameter)=0]"
 			[Register ("getBadgeDelta", "()I", "GetGetBadgeDeltaHandler")]
 			get {
-				const string __id = "getBadgeDelta.()I";
-				try {
-					// The result is a primitive, so there is no reference to release.
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				// The Java int maps directly to a 32-bit managed int, so negative deltas keep
+				// their sign.
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("getBadgeDelta.()I", this, null);
 			}
 		}
 
@@ -141,14 +114,13 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetGetCategoryHandler ()
 		{
 			if (cb_getCategory == null)
-				cb_getCategory = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetCategory);
+				cb_getCategory = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCategory);
 			return cb_getCategory;
 		}
 
 		static IntPtr n_GetCategory (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.Category);
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Category);
 		}
 #pragma warning restore 0169
 
@@ -156,11 +128,7 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='getCategory' and count(parameter)=0]"
 			[Register ("getCategory", "()Ljava/lang/String;", "GetGetCategoryHandler")]
 			get {
-				const string __id = "getCategory.()Ljava/lang/String;";
-				try {
-					return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getCategory.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -169,16 +137,15 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetGetCustomParamsHandler ()
 		{
 			if (cb_getCustomParams == null)
-				cb_getCustomParams = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetCustomParams);
+				cb_getCustomParams = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCustomParams);
 			return cb_getCustomParams;
 		}
 
 		static IntPtr n_GetCustomParams (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The dictionary is converted into a java.util.Map local reference for the Java
-			// caller. A null dictionary gives a null handle.
-			return global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (__this.CustomParams);
+			// The managed dictionary returned by an override is turned into a new Java-side local
+			// reference for the caller.
+			return JavaDictionary<string, string>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).CustomParams);
 		}
 #pragma warning restore 0169
 
@@ -186,41 +153,9 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='getCustomParams' and count(parameter)=0]"
 			[Register ("getCustomParams", "()Ljava/util/Map;", "GetGetCustomParamsHandler")]
 			get {
-				const string __id = "getCustomParams.()Ljava/util/Map;";
-				try {
-					// TransferLocalRef passes ownership of the returned map reference to
-					// FromJniHandle. A null map from Java yields null.
-					return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
-		}
-
-		static Delegate cb_getDeepLinkUrl;
-#pragma warning disable 0169
-		static Delegate GetGetDeepLinkUrlHandler ()
-		{
-			if (cb_getDeepLinkUrl == null)
-				cb_getDeepLinkUrl = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDeepLinkUrl);
-			return cb_getDeepLinkUrl;
-		}
-
-		static IntPtr n_GetDeepLinkUrl (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.DeepLinkUrl);
-		}
-#pragma warning restore 0169
-
-		public virtual unsafe string DeepLinkUrl {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='getDeepLinkUrl' and count(parameter)=0]"
-			[Register ("getDeepLinkUrl", "()Ljava/lang/String;", "GetGetDeepLinkUrlHandler")]
-			get {
-				const string __id = "getDeepLinkUrl.()Ljava/lang/String;";
-				try {
-					return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// Every read crosses JNI and builds a new dictionary wrapper over the Java Map.
+				// Hold the result rather than reading the property inside a loop.
+				return JavaDictionary<string, string>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getCustomParams.()Ljava/util/Map;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -229,14 +164,13 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetHasATitleHandler ()
 		{
 			if (cb_hasATitle == null)
-				cb_hasATitle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_HasATitle);
+				cb_hasATitle = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_HasATitle);
 			return cb_hasATitle;
 		}
 
 		static bool n_HasATitle (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.HasATitle;
+			return global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HasATitle;
 		}
 #pragma warning restore 0169
 
@@ -244,12 +178,8 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='hasATitle' and count(parameter)=0]"
 			[Register ("hasATitle", "()Z", "GetHasATitleHandler")]
 			get {
-				const string __id = "hasATitle.()Z";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				// A Java boolean comes back as a managed bool with no reference handling needed.
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasATitle.()Z", this, null);
 			}
 		}
 
@@ -258,14 +188,13 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetHasBadgeDeltaHandler ()
 		{
 			if (cb_hasBadgeDelta == null)
-				cb_hasBadgeDelta = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_HasBadgeDelta);
+				cb_hasBadgeDelta = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_HasBadgeDelta);
 			return cb_hasBadgeDelta;
 		}
 
 		static bool n_HasBadgeDelta (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.HasBadgeDelta;
+			return global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HasBadgeDelta;
 		}
 #pragma warning restore 0169
 
@@ -273,12 +202,7 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='hasBadgeDelta' and count(parameter)=0]"
 			[Register ("hasBadgeDelta", "()Z", "GetHasBadgeDeltaHandler")]
 			get {
-				const string __id = "hasBadgeDelta.()Z";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasBadgeDelta.()Z", this, null);
 			}
 		}
 
@@ -287,14 +211,13 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetGetIdentifierHandler ()
 		{
 			if (cb_getIdentifier == null)
-				cb_getIdentifier = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetIdentifier);
+				cb_getIdentifier = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetIdentifier);
 			return cb_getIdentifier;
 		}
 
 		static IntPtr n_GetIdentifier (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.Identifier);
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Identifier);
 		}
 #pragma warning restore 0169
 
@@ -302,51 +225,40 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='getIdentifier' and count(parameter)=0]"
 			[Register ("getIdentifier", "()Ljava/lang/String;", "GetGetIdentifierHandler")]
 			get {
-				const string __id = "getIdentifier.()Ljava/lang/String;";
-				try {
-					return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getIdentifier.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		static Delegate cb_isShouldForceDisplayWhenForeground;
-		/// <summary>
-		/// Marking the handler Obsolete lets it use the obsolete property without a compiler
-		/// warning, because use of an obsolete member inside another obsolete member is not
-		/// reported.
-		/// </summary>
-		[Obsolete]
 #pragma warning disable 0169
+		/// <summary>
+		/// This handler is also marked obsolete so that wiring an override does not raise
+		/// deprecation warnings in this file.
+		/// </summary>
+		[System.ObsoleteAttribute]
 		static Delegate GetIsShouldForceDisplayWhenForegroundHandler ()
 		{
 			if (cb_isShouldForceDisplayWhenForeground == null)
-				cb_isShouldForceDisplayWhenForeground = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsShouldForceDisplayWhenForeground);
+				cb_isShouldForceDisplayWhenForeground = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsShouldForceDisplayWhenForeground);
 			return cb_isShouldForceDisplayWhenForeground;
 		}
 
-		[Obsolete]
+		[System.ObsoleteAttribute]
 		static bool n_IsShouldForceDisplayWhenForeground (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.IsShouldForceDisplayWhenForeground;
+			return global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsShouldForceDisplayWhenForeground;
 		}
 #pragma warning restore 0169
 
 		/// <summary>
-		/// This mirrors the deprecation of the Java method, so callers get a compiler warning.
+		/// The Java side marks this deprecated, and it stays here so existing callers still build.
 		/// </summary>
-		[Obsolete ("deprecated")]
+		[global::System.Obsolete ("deprecated")]
 		public virtual unsafe bool IsShouldForceDisplayWhenForeground {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='isShouldForceDisplayWhenForeground' and count(parameter)=0]"
 			[Register ("isShouldForceDisplayWhenForeground", "()Z", "GetIsShouldForceDisplayWhenForegroundHandler")]
 			get {
-				const string __id = "isShouldForceDisplayWhenForeground.()Z";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isShouldForceDisplayWhenForeground.()Z", this, null);
 			}
 		}
 
@@ -355,14 +267,13 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetIsSilentHandler ()
 		{
 			if (cb_isSilent == null)
-				cb_isSilent = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsSilent);
+				cb_isSilent = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsSilent);
 			return cb_isSilent;
 		}
 
 		static bool n_IsSilent (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.IsSilent;
+			return global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsSilent;
 		}
 #pragma warning restore 0169
 
@@ -370,12 +281,7 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='isSilent' and count(parameter)=0]"
 			[Register ("isSilent", "()Z", "GetIsSilentHandler")]
 			get {
-				const string __id = "isSilent.()Z";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSilent.()Z", this, null);
 			}
 		}
 
@@ -384,14 +290,13 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetGetMessageHandler ()
 		{
 			if (cb_getMessage == null)
-				cb_getMessage = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetMessage);
+				cb_getMessage = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetMessage);
 			return cb_getMessage;
 		}
 
 		static IntPtr n_GetMessage (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.Message);
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Message);
 		}
 #pragma warning restore 0169
 
@@ -399,11 +304,30 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='getMessage' and count(parameter)=0]"
 			[Register ("getMessage", "()Ljava/lang/String;", "GetGetMessageHandler")]
 			get {
-				const string __id = "getMessage.()Ljava/lang/String;";
-				try {
-					return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getMessage.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getOpeningUrl;
+#pragma warning disable 0169
+		static Delegate GetGetOpeningUrlHandler ()
+		{
+			if (cb_getOpeningUrl == null)
+				cb_getOpeningUrl = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetOpeningUrl);
+			return cb_getOpeningUrl;
+		}
+
+		static IntPtr n_GetOpeningUrl (IntPtr jnienv, IntPtr native__this)
+		{
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).OpeningUrl);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe string OpeningUrl {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='getOpeningUrl' and count(parameter)=0]"
+			[Register ("getOpeningUrl", "()Ljava/lang/String;", "GetGetOpeningUrlHandler")]
+			get {
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getOpeningUrl.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -412,14 +336,13 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetGetSoundHandler ()
 		{
 			if (cb_getSound == null)
-				cb_getSound = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSound);
+				cb_getSound = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetSound);
 			return cb_getSound;
 		}
 
 		static IntPtr n_GetSound (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.Sound);
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Sound);
 		}
 #pragma warning restore 0169
 
@@ -427,11 +350,7 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='getSound' and count(parameter)=0]"
 			[Register ("getSound", "()Ljava/lang/String;", "GetGetSoundHandler")]
 			get {
-				const string __id = "getSound.()Ljava/lang/String;";
-				try {
-					return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSound.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -440,14 +359,13 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetGetTitleHandler ()
 		{
 			if (cb_getTitle == null)
-				cb_getTitle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetTitle);
+				cb_getTitle = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetTitle);
 			return cb_getTitle;
 		}
 
 		static IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.Title);
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Title);
 		}
 #pragma warning restore 0169
 
@@ -455,11 +373,7 @@ namespace Com.Melnovia.Android.Internal.Object
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='getTitle' and count(parameter)=0]"
 			[Register ("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler")]
 			get {
-				const string __id = "getTitle.()Ljava/lang/String;";
-				try {
-					return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTitle.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -468,16 +382,15 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetCreateFollowMessageHandler ()
 		{
 			if (cb_createFollowMessage == null)
-				cb_createFollowMessage = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_CreateFollowMessage);
+				cb_createFollowMessage = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_CreateFollowMessage);
 			return cb_createFollowMessage;
 		}
 
 		static IntPtr n_CreateFollowMessage (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// ToLocalJniHandle gives Java its own local reference to the result. A null message
-			// becomes a null handle.
-			return JNIEnv.ToLocalJniHandle (__this.CreateFollowMessage ());
+			// ToLocalJniHandle gives Java a new local reference to the returned message, or a null
+			// handle when the override returns null.
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).CreateFollowMessage ());
 		}
 #pragma warning restore 0169
 
@@ -485,38 +398,34 @@ namespace Com.Melnovia.Android.Internal.Object
 		[Register ("createFollowMessage", "()Lcom/melnovia/android/internal/inbox/FollowMessage;", "GetCreateFollowMessageHandler")]
 		public virtual unsafe global::Com.Melnovia.Android.Internal.Inbox.FollowMessage CreateFollowMessage ()
 		{
-			const string __id = "createFollowMessage.()Lcom/melnovia/android/internal/inbox/FollowMessage;";
-			try {
-				// GetObject returns the managed wrapper for the returned Java object and releases
-				// the local reference. A null from Java stays null.
-				return global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Inbox.FollowMessage> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			// The returned local reference passes to the wrapper. A null from Java gives null, so
+			// callers must check before using the message.
+			return global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Inbox.FollowMessage> (_members.InstanceMethods.InvokeVirtualObjectMethod ("createFollowMessage.()Lcom/melnovia/android/internal/inbox/FollowMessage;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='parse' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("parse", "(Ljava/lang/String;)Lcom/melnovia/android/internal/object/PushData;", "")]
-		public static unsafe global::Com.Melnovia.Android.Internal.Object.PushData Parse (string p0)
+		public static unsafe global::Com.Melnovia.Android.Internal.Object.PushData Parse (string payload)
 		{
-			// The Java string is a local reference owned here. It is deleted in finally, so it is
-			// released even when parse throws.
-			var native_p0 = JNIEnv.NewString (p0);
-			global::Com.Melnovia.Android.Internal.Object.PushData __rm;
+			// The Java string is a JNI local reference that this method owns. It must be released
+			// on every path, which is why it sits outside the try.
+			IntPtr native_payload = JNIEnv.NewString (payload);
 			try {
-				// There is one slot for the single String argument. It is stack memory, so it
-				// lives only for this call.
+				// The slot count must match the one parameter in the JNI signature. Stack
+				// allocation keeps per-call heap garbage off this path.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
-				// This is a static call, so there is no virtual dispatch. TransferLocalRef hands
-				// the returned reference to GetObject, which releases it. A null result from Java
-				// yields a null PushData.
-				__rm = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (_members.StaticMethods.InvokeObjectMethod ("parse.(Ljava/lang/String;)Lcom/melnovia/android/internal/object/PushData;", __args).Handle, JniHandleOwnership.TransferLocalRef);
+				__args [0] = new JniArgumentValue (native_payload);
+				// This is a static Java call with an empty connector in Register, so Java can
+				// never call an override of it and no native callback exists for it.
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("parse.(Ljava/lang/String;)Lcom/melnovia/android/internal/object/PushData;", __args);
+				// With TransferLocalRef the wrapper takes over the returned local reference, so no
+				// separate delete follows. A null Java result gives a null PushData.
+				return global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				// Local references are limited per thread. Deleting this one keeps repeated parses
-				// from piling them up.
-				JNIEnv.DeleteLocalRef (native_p0);
+				// This runs even when the Java call throws, so repeated failing parses do not fill
+				// the local reference table.
+				JNIEnv.DeleteLocalRef (native_payload);
 			}
-			return __rm;
 		}
 
 		static Delegate cb_setShouldPullCampaigns_Z;
@@ -524,32 +433,26 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetSetShouldPullCampaigns_ZHandler ()
 		{
 			if (cb_setShouldPullCampaigns_Z == null)
-				cb_setShouldPullCampaigns_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetShouldPullCampaigns_Z);
+				cb_setShouldPullCampaigns_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetShouldPullCampaigns_Z);
 			return cb_setShouldPullCampaigns_Z;
 		}
 
-		static void n_SetShouldPullCampaigns_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		static void n_SetShouldPullCampaigns_Z (IntPtr jnienv, IntPtr native__this, bool shouldPullCampaigns)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// This forwards a call made from Java into the managed method, so a managed override
-			// of SetShouldPullCampaigns also sees it.
-			__this.SetShouldPullCampaigns (p0);
+			global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetShouldPullCampaigns (shouldPullCampaigns);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/method[@name='setShouldPullCampaigns' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("setShouldPullCampaigns", "(Z)V", "GetSetShouldPullCampaigns_ZHandler")]
-		public virtual unsafe void SetShouldPullCampaigns (bool p0)
+		public virtual unsafe void SetShouldPullCampaigns (bool shouldPullCampaigns)
 		{
-			const string __id = "setShouldPullCampaigns.(Z)V";
-			try {
-				// The boolean is passed by value in a single argument slot. The id's signature
-				// (Z)V must match the Java setter.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-			} finally {
-			}
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			// The managed bool is passed as a JNI boolean that matches the (Z) in the signature.
+			__args [0] = new JniArgumentValue (shouldPullCampaigns);
+			// This is a void call, so any result of the request is seen only through
+			// ShouldPullCampaigns.
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setShouldPullCampaigns.(Z)V", this, __args);
 		}
 
 		static Delegate cb_shouldPullCampaigns;
@@ -557,14 +460,15 @@ namespace Com.Melnovia.Android.Internal.Object
 		static Delegate GetShouldPullCampaignsHandler ()
 		{
 			if (cb_shouldPullCampaigns == null)
-				cb_shouldPullCampaigns = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_ShouldPullCampaigns);
+				cb_shouldPullCampaigns = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_ShouldPullCampaigns);
 			return cb_shouldPullCampaigns;
 		}
 
 		static bool n_ShouldPullCampaigns (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Melnovia.Android.Internal.Object.PushData __this = global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.ShouldPullCampaigns ();
+			// This forwards Java's call to the managed override. The bool converts straight to a
+			// JNI boolean.
+			return global::Java.Lang.Object.GetObject<global::Com.Melnovia.Android.Internal.Object.PushData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ShouldPullCampaigns ();
 		}
 #pragma warning restore 0169
 
@@ -572,15 +476,18 @@ namespace Com.Melnovia.Android.Internal.Object
 		[Register ("shouldPullCampaigns", "()Z", "GetShouldPullCampaignsHandler")]
 		public virtual unsafe bool ShouldPullCampaigns ()
 		{
-			// The method name and signature must match the Java method exactly, as the lookup
-			// happens by string at run time.
-			const string __id = "shouldPullCampaigns.()Z";
-			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
-			} finally {
-			}
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("shouldPullCampaigns.()Z", this, null);
 		}
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.melnovia.android.internal.object']/class[@name='PushData']/field[@name='SOUND_DEFAULT_VALUE']"
+		[Register ("SOUND_DEFAULT_VALUE")]
+		public const string SoundDefaultValue = (string) "default";
+
+		/// <summary>
+		/// The class path here must match the Register attribute on the class and every JNI
+		/// signature below. Method IDs are resolved from these strings at call time, so a mismatch
+		/// fails when the member is first used, not at build time.
+		/// </summary>
+		private static readonly JniPeerMembers _members = new XAPeerMembers ("com/melnovia/android/internal/object/PushData", typeof (PushData));
 	}
 }
