@@ -543,8 +543,8 @@ namespace Com.Melnovia.Android.Internal {
 		}
 
 		/// <summary>
-		/// The runtime compares this with an instance's actual class to decide whether a call can
-		/// go straight to this class's Java method or must dispatch virtually for a subclass.
+		/// The runtime compares this with an instance's actual class to decide whether a call
+		/// dispatches virtually or, for a managed subclass, goes straight to this class's Java method.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }

@@ -80,8 +80,8 @@ namespace Com.Melnovia.Android.Internal.Logger {
 
 		/// <summary>
 		/// ThresholdClass and ThresholdType tell the runtime which class level this wrapper binds,
-		/// so virtual calls are dispatched non-virtually when the instance is exactly this type and
-		/// virtually for subclasses.
+		/// so virtual calls are dispatched virtually when the instance is exactly this type and
+		/// non-virtually, to this class's Java method, for managed subclasses.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }

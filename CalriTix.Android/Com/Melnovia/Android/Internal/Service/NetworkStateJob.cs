@@ -80,9 +80,8 @@ namespace Com.Melnovia.Android.Internal.Service {
 			[Register ("getJobInfo", "()Landroid/app/job/JobInfo;", "GetGetJobInfoHandler")]
 			get {
 				const string __id = "getJobInfo.()Landroid/app/job/JobInfo;";
-				// Unlike the members of the other classes here, this getter has no ThresholdType
-				// check and always dispatches virtually. The returned local reference is taken
-				// over by the JobInfo wrapper.
+				// InvokeVirtualObjectMethod makes the ThresholdType check itself. The returned
+				// local reference is taken over by the JobInfo wrapper.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::Android.App.Job.JobInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}

@@ -43,8 +43,8 @@ namespace Com.Melnovia.Android.Internal.Service
 
 		/// <summary>
 		/// ThresholdClass and ThresholdType let the runtime tell whether a call comes from this
-		/// exact type or from a managed subclass. A subclass's overrides are then reached through
-		/// Java virtual dispatch, and this type's calls go straight to the Java method.
+		/// exact type or from a managed subclass. This type's calls go through Java virtual
+		/// dispatch, and a subclass's calls go straight to this class's Java method.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -120,8 +120,9 @@ namespace Com.Melnovia.Android.Internal.Service
 		[Register ("cancelExecutePendingActionsAlarm", "()V", "GetCancelExecutePendingActionsAlarmHandler")]
 		public virtual unsafe void CancelExecutePendingActionsAlarm ()
 		{
-			// Virtual invocation goes through Java dispatch, so a Java or managed subclass
-			// override of cancelExecutePendingActionsAlarm runs instead of the base method. A null
+			// For an instance of exactly this type the call goes through Java virtual dispatch, so
+			// a Java subclass override of cancelExecutePendingActionsAlarm runs; from a managed
+			// subclass it goes non-virtually to this class's method. A null
 			// argument pointer is valid because the method takes no parameters.
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("cancelExecutePendingActionsAlarm.()V", this, null);
 		}

@@ -67,8 +67,8 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns
         protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 
         /// <summary>
-        /// When the runtime type of an instance differs from this, calls are routed through virtual
-        /// dispatch so subclass overrides still run.
+        /// When the runtime type of an instance differs from this, calls go non-virtually to this
+        /// class's Java method, so a managed override that calls base does not recurse.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]

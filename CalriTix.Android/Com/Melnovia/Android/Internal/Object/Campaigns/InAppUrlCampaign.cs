@@ -40,7 +40,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
         }
 
         /// <summary>
-        /// Chooses between direct and non-virtual Java dispatch, so a managed subclass that calls
+        /// Chooses between virtual and non-virtual Java dispatch, so a managed subclass that calls
         /// base does not recurse into its own override.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]

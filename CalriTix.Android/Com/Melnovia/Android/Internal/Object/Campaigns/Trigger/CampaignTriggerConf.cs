@@ -636,8 +636,6 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns.Trigger
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                    // Unlike the BooleanLogic setter, no cast to Java.Lang.Object is needed here
-                    // because CampaignTriggerUnlessEvent exposes Handle directly.
                     __args[0] = new JniArgumentValue((value == null) ? global::System.IntPtr.Zero : value.Handle);
                     _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
                 }
