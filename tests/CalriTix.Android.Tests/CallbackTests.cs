@@ -95,7 +95,6 @@ namespace CalriTix.Android.Tests
 				{ "identifier", identifier }, { "messageId", "m-1" }, { "parameters", new Dictionary<string, object> { { "screen", "cart" } } } });
 		}
 
-		// A2
 		[Fact]
 		public void JavaCallsConfigurationCallbacks_ReachOverridesWithWrappedArguments ()
 		{
@@ -124,7 +123,6 @@ namespace CalriTix.Android.Tests
 			Assert.Equal ("override-key", apiKey);
 		}
 
-		// A3
 		[Fact]
 		public void MessageHandler_SetOnMelnoVia_ReceivesJavaClicksWithTheirMaps ()
 		{
@@ -139,7 +137,6 @@ namespace CalriTix.Android.Tests
 			Assert.Equal (new object [] { "inapp", context, "app://home", new Dictionary<string, string> { { "campaign", "c-9" } } }, handler.Received [1]);
 		}
 
-		// A12
 		[Fact]
 		public void NotificationBuilder_InOnNotificationBuilding_AddsActionsAndReadsContent ()
 		{

@@ -39,7 +39,6 @@ namespace CalriTix.Android.Tests
 			context = Jvm.NewPeer<Context> ("android/app/Application");
 		}
 
-		// A1
 		[Fact]
 		public void Init_WithConfigurationSubclass_SendsItsJavaObjectWithTheFieldsSet ()
 		{
@@ -65,7 +64,6 @@ namespace CalriTix.Android.Tests
 			Assert.Equal ("key-123", Jvm.GetField (configuration, "apiKey"));
 		}
 
-		// A1
 		[Fact]
 		public void Init_WithContextOnly_OnBothFacades ()
 		{
@@ -85,7 +83,6 @@ namespace CalriTix.Android.Tests
 			Assert.True (MelnoVia.IsInitialized);
 		}
 
-		// A4
 		[Fact]
 		public void UserId_SetThenRead_ComesBackThroughJava ()
 		{
@@ -96,7 +93,6 @@ namespace CalriTix.Android.Tests
 			Assert.Equal ("user-42", Jvm.Last (LorvoTraClass, "getUserId.()Ljava/lang/String;").Result);
 		}
 
-		// A4
 		[Fact]
 		public void IdentityReadsAndMelnoViaIdentifier_ReachJava ()
 		{
@@ -117,7 +113,6 @@ namespace CalriTix.Android.Tests
 			Assert.NotNull (Jvm.Last (MelnoViaClass, "unsetCurrentIdentifier.()V"));
 		}
 
-		// A5
 		[Fact]
 		public void LogEvent_WithDetails_SendsNameAndMapOfBoth_AndNullDetailsAsNullMap ()
 		{
@@ -134,7 +129,6 @@ namespace CalriTix.Android.Tests
 			Assert.Equal (new object [] { "purchase", null }, Jvm.Last (LorvoTraClass, member).Args);
 		}
 
-		// A5
 		[Fact]
 		public void LogEvent_OtherOverloads_OnBothFacades ()
 		{
@@ -155,7 +149,6 @@ namespace CalriTix.Android.Tests
 				Jvm.Last (MelnoViaClass, "logEvent.(Ljava/lang/String;Ljava/util/Map;)Z").Args [1]);
 		}
 
-		// A6
 		[Fact]
 		public void LogError_AllOverloads_OnBothFacades ()
 		{
@@ -176,7 +169,6 @@ namespace CalriTix.Android.Tests
 			Assert.Equal (new Dictionary<string, object> { { "code", 500 } }, Jvm.Last (MelnoViaClass, "logError.(Ljava/lang/String;Ljava/util/Map;)Z").Args [1]);
 		}
 
-		// A7
 		[Fact]
 		public void LogLocation_SendsTheLocationOrItsCoordinates ()
 		{
@@ -192,7 +184,6 @@ namespace CalriTix.Android.Tests
 			Assert.Equal (new object [] { 48.8566, 2.3522 }, Jvm.Last (LorvoTraClass, "logLocation.(DD)Z").Args);
 		}
 
-		// A8
 		[Fact]
 		public void Consent_SetAndReadThroughJava ()
 		{
@@ -210,7 +201,6 @@ namespace CalriTix.Android.Tests
 			Assert.Equal (new object [] { true }, Jvm.Last (LorvoTraClass, "setHeapDumpEnabled.(Z)V").Args);
 		}
 
-		// A9
 		[Fact]
 		public void Gdpr_RequestsReachJava ()
 		{
@@ -221,7 +211,6 @@ namespace CalriTix.Android.Tests
 				Jvm.Calls ("com/lorvotra/LorvoTra$GDPR", null).Where (c => c.Kind == "static").Select (c => c.Member));
 		}
 
-		// A10
 		[Fact]
 		public void PushRegistration_ReachesJava ()
 		{

@@ -44,7 +44,6 @@ namespace CalriTix.iOS.Tests
 			return Native ("FADataWalletPolicy", new Dictionary<string, object> { ["version"] = "3.2", ["translationsArray"] = new [] { english, german } });
 		}
 
-		// I11
 		[Fact]
 		public void GetPolicy_WrapsThePolicyTheNativeWalletHolds ()
 		{
@@ -74,7 +73,7 @@ namespace CalriTix.iOS.Tests
 			Assert.NotNull (ObjC.Last ("getPolicy", "LorvoTraDataWallet"));
 		}
 
-		// I11: policy and recipient lookups that miss give null.
+		// Policy and recipient lookups that miss give null.
 		[Fact]
 		public void Lookups_ThatMiss_GiveNull ()
 		{
@@ -89,7 +88,7 @@ namespace CalriTix.iOS.Tests
 			Assert.Empty (recipient.GetDataElementsByCategoryTechnicalName ("billing"));
 		}
 
-		// I11: a policy without translations gives none, and no translation for any language.
+		// A policy without translations gives none, and no translation for any language.
 		[Fact]
 		public void Policy_WithoutTranslations_HasNone ()
 		{
@@ -101,7 +100,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Null (policy.GetTranslation ("en"));
 		}
 
-		// I11
 		[Fact]
 		public void ReadAndEnabledFlags_ReachTheNativeWallet ()
 		{

@@ -20,7 +20,7 @@ namespace CalriTix.iOS.Tests
 			bestContent = ObjC.New<UNMutableNotificationContent> ();
 		}
 
-		// E1: the call reaches the class with a nil app group; the completion, invoked by the
+		// The call reaches the class with a nil app group; the completion, invoked by the
 		// native side after the call returned, hands its content to the delegate.
 		[Fact]
 		public void GetFAContent_SendsTheRequest_AndTheCompletionHandsBackTheContent ()
@@ -39,7 +39,7 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (rich, completed.Handle);
 		}
 
-		// E1: an app group goes as a string, and a nil content reaches the delegate as null.
+		// An app group goes as a string, and a nil content reaches the delegate as null.
 		[Fact]
 		public void GetFAContent_WithAppGroup_AndNilContent ()
 		{
@@ -54,7 +54,7 @@ namespace CalriTix.iOS.Tests
 			Assert.Null (completed);
 		}
 
-		// E1: the binding requires the request, the content and the completion.
+		// The binding requires the request, the content and the completion.
 		[Fact]
 		public void GetFAContent_MissingArguments_Throw ()
 		{

@@ -47,7 +47,6 @@ namespace CalriTix.iOS.Tests
 			});
 		}
 
-		// I8
 		[Theory]
 		[MemberData (nameof (Inboxes))]
 		public void GetAll_TurnsTheNativeMessagesIntoFacadeMessages (Inbox inbox)
@@ -81,7 +80,6 @@ namespace CalriTix.iOS.Tests
 			Assert.NotNull (ObjC.Last ("getAll", inbox.ClassName));
 		}
 
-		// I8
 		[Theory]
 		[MemberData (nameof (Inboxes))]
 		public void Get_SendsTheIdentifierAndWrapsTheMessage (Inbox inbox)
@@ -97,7 +95,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (new object [] { "m-7" }, ObjC.Last ("get:", inbox.ClassName).Args);
 		}
 
-		// I8
 		[Theory]
 		[MemberData (nameof (Inboxes))]
 		public void MarkAndDelete_SendBothIdentifiers (Inbox inbox)
@@ -114,7 +111,7 @@ namespace CalriTix.iOS.Tests
 			Assert.All (ObjC.Journal.Where (m => m.ClassName == inbox.ClassName), m => Assert.False (m.ToClass));
 		}
 
-		// I8: the identifier arrays are required by the binding.
+		// The identifier arrays are required by the binding.
 		[Theory]
 		[MemberData (nameof (Inboxes))]
 		public void MarkAndDelete_NullIdentifiers_Throw (Inbox inbox)
@@ -126,7 +123,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Empty (ObjC.Find ("markAsRead:"));
 		}
 
-		// I8
 		[Fact]
 		public void InApp_PauseAndResumeCampaignDisplay_ReachTheInAppObject ()
 		{
@@ -139,7 +135,7 @@ namespace CalriTix.iOS.Tests
 				ObjC.Journal.Where (m => m.ClassName == "LorvoTraInApp").Select (m => m.Selector));
 		}
 
-		// I8: the received date keeps whole seconds from the 2001 reference date; none gives default.
+		// The received date keeps whole seconds from the 2001 reference date; none gives default.
 		[Fact]
 		public void Message_ReceivedDate_DropsFractionsOfASecond_AndStaysDefaultWithoutADate ()
 		{

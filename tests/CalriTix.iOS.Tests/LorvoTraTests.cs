@@ -26,7 +26,6 @@ namespace CalriTix.iOS.Tests
 			return Runtime.GetNSObject<NSDictionary> (ObjC.Encode (entries));
 		}
 
-		// I1
 		[Fact]
 		public void Init_FillsANativeConfigurationAndStartsWithIt ()
 		{
@@ -66,7 +65,7 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal ("policy.json", ObjC.Get (native, "dataWalletDefaultPolicyPath"));
 		}
 
-		// I1: the string settings Init wraps are left unassigned when null; the others go as nil.
+		// The string settings Init wraps are left unassigned when null; the others go as nil.
 		[Fact]
 		public void Init_NullStrings_LeaveThoseSettingsUnassigned ()
 		{
@@ -84,12 +83,11 @@ namespace CalriTix.iOS.Tests
 		}
 
 		public static IEnumerable<object[]> ClassSendsWithoutArguments => new [] {
-			new object [] { (Action) LorvoTra.iOS.RequestNotificationAuthorization, "requestNotificationAuthorization" }, // I1
-			new object [] { (Action) LorvoTra.iOS.RequestProvisionalNotificationAuthorization, "requestProvisionalNotificationAuthorization" }, // I1
-			new object [] { (Action) LorvoTra.OpenNotificationSettingsEventually, "openNotificationSettingsEventually" }, // I7
+			new object [] { (Action) LorvoTra.iOS.RequestNotificationAuthorization, "requestNotificationAuthorization" },
+			new object [] { (Action) LorvoTra.iOS.RequestProvisionalNotificationAuthorization, "requestProvisionalNotificationAuthorization" },
+			new object [] { (Action) LorvoTra.OpenNotificationSettingsEventually, "openNotificationSettingsEventually" },
 		};
 
-		// I1, I7
 		[Theory]
 		[MemberData (nameof (ClassSendsWithoutArguments))]
 		public void Request_SendsItsSelectorToTheClass (Action call, string selector)
@@ -102,7 +100,6 @@ namespace CalriTix.iOS.Tests
 			Assert.True (sent.ToClass);
 		}
 
-		// I2
 		[Fact]
 		public void SdkInfo_ReturnsWhatTheClassAnswers ()
 		{
@@ -119,7 +116,7 @@ namespace CalriTix.iOS.Tests
 			Assert.All (ObjC.Journal, m => Assert.True (m.ToClass && m.ClassName == "LorvoTra"));
 		}
 
-		// I2: no native device id gives null, not an empty string.
+		// No native device id gives null, not an empty string.
 		[Fact]
 		public void GetDeviceId_NilFromTheClass_IsNull ()
 		{
@@ -135,7 +132,6 @@ namespace CalriTix.iOS.Tests
 			new object [] { (Action<UIApplication>) LorvoTra.ReceiveMemoryWarning, "applicationDidReceiveMemoryWarning:" },
 		};
 
-		// I3
 		[Theory]
 		[MemberData (nameof (ApplicationForwards))]
 		public void Lifecycle_ForwardsTheApplication (Action<UIApplication> call, string selector)
@@ -147,7 +143,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Same (ObjC.Object (app), Assert.Single (sent.Args));
 		}
 
-		// I3
 		[Fact]
 		public void OpenUrl_SendsTheUrlAndReturnsTheAnswer ()
 		{
@@ -165,7 +160,7 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal ("mail", ((Dictionary<object, object>) ObjC.Last ("application:openURL:options:", "LorvoTra").Args [2]) ["source"]);
 		}
 
-		// I3: the completion blocks stay callable after the forwarding call returned.
+		// The completion blocks stay callable after the forwarding call returned.
 		[Fact]
 		public void BackgroundCompletions_InvokedLater_ReachTheHandlers ()
 		{
@@ -183,7 +178,6 @@ namespace CalriTix.iOS.Tests
 			Assert.True (sessionDone);
 		}
 
-		// I4
 		[Fact]
 		public void LogEvent_WithDetails_SendsADictionaryWithNSNullForANullValue ()
 		{
@@ -205,7 +199,7 @@ namespace CalriTix.iOS.Tests
 			new object [] { (Action<string, string>) LorvoTra.LogError, (Action<string, IDictionary<string, string>>) LorvoTra.LogError, "logError:details:" },
 		};
 
-		// I4: a string detail goes as an NSString; no detail, a null one or no entries go as nil;
+		// A string detail goes as an NSString; no detail, a null one or no entries go as nil;
 		// a null or empty name sends nothing.
 		[Theory]
 		[MemberData (nameof (LogSends))]
@@ -224,7 +218,6 @@ namespace CalriTix.iOS.Tests
 			Assert.All (sent [1..], m => Assert.Equal (new object [] { "open", null }, m.Args));
 		}
 
-		// I4
 		[Fact]
 		public void LogEventAndLogError_NameOnly_SendNilDetails ()
 		{
@@ -237,7 +230,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (2, ObjC.Journal.Count);
 		}
 
-		// I4
 		[Fact]
 		public void LogLocation_SendsLatitudeAndLongitude_AndIgnoresANullLocation ()
 		{
@@ -251,7 +243,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (new object [] { -33.87, 151.21 }, sent [1].Args);
 		}
 
-		// I5
 		[Fact]
 		public void UserId_SetIsReadBack_AndNullClearsIt ()
 		{
@@ -269,7 +260,6 @@ namespace CalriTix.iOS.Tests
 			new object [] { (Action<bool>) LorvoTra.SetOptInNotifications, (Func<bool>) LorvoTra.GetOptInNotifications, "setOptInNotifications:", "getOptInNotifications" },
 		};
 
-		// I5
 		[Theory]
 		[MemberData (nameof (OptIns))]
 		public void OptIn_SetIsSentAndReadBack (Action<bool> set, Func<bool> get, string setter, string getter)
@@ -283,7 +273,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (2, ObjC.Find (getter, "LorvoTra").Length);
 		}
 
-		// I10
 		[Fact]
 		public void Gdpr_Requests_ReachTheNativeGdprObject ()
 		{

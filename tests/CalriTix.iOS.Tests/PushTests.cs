@@ -32,7 +32,6 @@ namespace CalriTix.iOS.Tests
 			return (NativeObject) ObjC.Last ("startWithConfiguration:startupOptions:", "LorvoTra").Args [0];
 		}
 
-		// I7
 		[Fact]
 		public void RegisterForRemoteNotifications_SendsTheDeviceToken ()
 		{
@@ -44,7 +43,7 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (new byte [] { 0xab, 0x01, 0xff }, sent.Args [1]);
 		}
 
-		// I7: each forward reaches the class with its arguments, and its completion block, invoked
+		// Each forward reaches the class with its arguments, and its completion block, invoked
 		// after the call returned, reaches the handler with the value the native side passes.
 		[Fact]
 		public void NotificationForwards_SendTheirArguments_AndTheirCompletionsReachTheHandlers ()
@@ -77,7 +76,6 @@ namespace CalriTix.iOS.Tests
 				UNNotificationPresentationOptions.Sound | UNNotificationPresentationOptions.Alert }, done);
 		}
 
-		// I7
 		[Fact]
 		public void GetPushNotificationsRegistrationStatus_ReturnsWhatTheNativeSidePasses ()
 		{
@@ -89,7 +87,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (true, status);
 		}
 
-		// I7
 		[Fact]
 		public void NotificationTapped_Block_HandsTheWrappedInfoAndActionToTheHandler ()
 		{
@@ -113,7 +110,7 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal ("3", tapped.parameters ["count"]);
 		}
 
-		// I7: the received handler's result goes back to the native side; with none it is NoData.
+		// The received handler's result goes back to the native side; with none it is NoData.
 		[Fact]
 		public void NotificationReceived_Block_ReturnsTheHandlersFetchResult ()
 		{
@@ -130,7 +127,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal ("m-2", received);
 		}
 
-		// I7
 		[Fact]
 		public void NativeInAppButtonTapped_Block_HandsTheWrappedButtonToTheHandler ()
 		{
@@ -149,7 +145,7 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal ("A-1", button.parameters ["sku"]);
 		}
 
-		// I7: the handler decides whether the URL opens; with none it opens.
+		// The handler decides whether the URL opens; with none it opens.
 		[Fact]
 		public void ShouldOpenUrl_Block_AsksTheHandlerWithTheUrl ()
 		{
@@ -163,7 +159,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (new Uri ("https://example.com/terms"), asked);
 		}
 
-		// I7
 		[Fact]
 		public void ConsoleLog_Block_HandsMessageSeverityAndTagsToTheHandler ()
 		{
@@ -178,7 +173,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (new [] { "storage", "io" }, tags);
 		}
 
-		// I7
 		[Fact]
 		public void DataWalletPolicyChange_Block_RunsTheAction ()
 		{
@@ -190,7 +184,7 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (1, changes);
 		}
 
-		// I7: the nullable handlers are cleared with nil, so the native side falls back to its default.
+		// The nullable handlers are cleared with nil, so the native side falls back to its default.
 		[Fact]
 		public void NullableHandlers_SetToNull_SendNil ()
 		{
@@ -205,7 +199,7 @@ namespace CalriTix.iOS.Tests
 				Assert.Null (ObjC.Get (native, handler));
 		}
 
-		// I7: the wrappers read what the native info holds; missing values stay null.
+		// The wrappers read what the native info holds; missing values stay null.
 		[Fact]
 		public void NotificationInfo_WithoutUrlOrParameters_LeavesThemNull ()
 		{
@@ -220,7 +214,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Null (tapped.parameters);
 		}
 
-		// I9
 		[Fact]
 		public void Badge_SetGetUpdateAndClear_SendTheCountToFABadge ()
 		{

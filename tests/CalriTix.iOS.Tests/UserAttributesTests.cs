@@ -33,7 +33,7 @@ namespace CalriTix.iOS.Tests
 			new object [] { (Action<string>) LorvoTra.UserAttributes.SetProfilePictureUrl, "setProfilePictureUrl:" },
 		};
 
-		// I6: profile values go as they are, null as nil.
+		// Profile values go as they are, null as nil.
 		[Theory]
 		[MemberData (nameof (ProfileSetters))]
 		public void ProfileSetter_SendsTheValue_AndNullAsNil (Action<string> set, string selector)
@@ -44,7 +44,6 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (new object [] { "Ada", null }, ObjC.Find (selector, Attributes).Select (m => m.Args [0]));
 		}
 
-		// I6
 		[Fact]
 		public void TypedSetters_SendValueAndKey ()
 		{
@@ -82,7 +81,7 @@ namespace CalriTix.iOS.Tests
 			new object [] { (Action<string>) LorvoTra.UserAttributes.Clear },
 		};
 
-		// I6: a null value clears the key; a null or empty key sends nothing.
+		// A null value clears the key; a null or empty key sends nothing.
 		[Theory]
 		[MemberData (nameof (KeyedSetters))]
 		public void KeyedSetter_NullValueClears_AndEmptyKeySendsNothing (Action<string> setNull)
@@ -96,7 +95,7 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal (new object [] { "plan" }, sent.Args);
 		}
 
-		// I6: set items skip null and empty strings and collapse duplicates; an empty set is still sent.
+		// Set items skip null and empty strings and collapse duplicates; an empty set is still sent.
 		[Fact]
 		public void Sets_AddRemoveAndClear_SendTheFilteredSetWithTheKey ()
 		{
