@@ -813,8 +813,9 @@ namespace CalriTix
             public static Message Get(string identifier)
             {
                 // Each call wraps the native result in a new Message, so two calls give distinct
-                // objects.
-                return new Message(CalriTix.iOSRawConnector.LorvoTra.InApp.Get(identifier));
+                // objects. An identifier with no message gives null.
+                var message = CalriTix.iOSRawConnector.LorvoTra.InApp.Get(identifier);
+                return message == null ? null : new Message(message);
             }
 
             public static void MarkAsRead(string[] identifiers)
@@ -845,7 +846,8 @@ namespace CalriTix
 
             public static Message Get(string identifier)
             {
-                return new Message(CalriTix.iOSRawConnector.LorvoTra.Push.Get(identifier));
+                var message = CalriTix.iOSRawConnector.LorvoTra.Push.Get(identifier);
+                return message == null ? null : new Message(message);
             }
 
             public static void MarkAsRead(string[] identifiers)

@@ -82,7 +82,7 @@ namespace CalriTix.iOS.Tests
 
 		[Theory]
 		[MemberData (nameof (Inboxes))]
-		public void Get_SendsTheIdentifierAndWrapsTheMessage (Inbox inbox)
+		public void Get_SendsTheIdentifierAndWrapsTheMessageOrGivesNull (Inbox inbox)
 		{
 			var message = Message ("m-7", false, new DateTime (2024, 1, 1, 0, 0, 0, DateTimeKind.Utc));
 			NativeInbox (inbox);
@@ -93,6 +93,8 @@ namespace CalriTix.iOS.Tests
 			Assert.Equal ("m-7", got.Id);
 			Assert.Equal ("Title m-7", got.Title);
 			Assert.Equal (new object [] { "m-7" }, ObjC.Last ("get:", inbox.ClassName).Args);
+			// get: answers nil for an identifier with no message.
+			Assert.Null (inbox.Get ("m-8"));
 		}
 
 		[Theory]
